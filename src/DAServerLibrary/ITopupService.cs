@@ -1,12 +1,9 @@
 using System;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
-using RemObjects.SDK.Server;
 using RemObjects.SDK;
 using System.CodeDom.Compiler;
 using System.Windows.Forms;
-using DAS;
-using DALBase;
 
 
 namespace DAServerLibrary
@@ -14,6 +11,9 @@ namespace DAServerLibrary
     /// <summary>
     /// Interface for Service: RemObjects.SDK.Server.Service
     /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("RemObjects.SDK.CodeGen4", "11.0.0.2112")]
+    [IROService(ServiceGuid="363b9eaa-b691-4a10-8a7c-8abb2298f496", DefaultServerUrl="BIN/da.dll?trb3")]
+    [InterfaceGuid("EA0B636B-A269-4B90-94D3-EB4CAA868F12")]
     public interface ITopupService : RemObjects.SDK.IROService
     {
         /// <summary>

@@ -3,8 +3,6 @@
 using System;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using RemObjects.SDK.Server;
-using IxveliaRetail_Common;
 
 namespace DAServerLibrary
 {

@@ -1,9 +1,6 @@
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.Schema;
-using RemObjects.DataAbstract.Storage;
-using RemObjects.DataAbstract.Store;
 using RemObjects.DataAbstract.Server;
 
 

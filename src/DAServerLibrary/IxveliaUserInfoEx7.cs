@@ -2,14 +2,9 @@ using System;
 using System.Web;
 using System.Web.Services;
 using RemObjects.SDK;
-using RemObjects.SDK.Server;
 using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.Schema;
-using RemObjects.DataAbstract.Data;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK.Types;
-using CTS;
-using RemObjects.SDK.Dispatchers;
 
 
 namespace DAServerLibrary

@@ -1,7 +1,6 @@
 using System;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
-using RemObjects.SDK.Server;
 using RemObjects.SDK;
 
 namespace DAServerLibrary

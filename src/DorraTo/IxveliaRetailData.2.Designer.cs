@@ -17,16 +17,16 @@ namespace DorraTo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dy != null)) {
-                    this.dy(this, new vProductRowChangeEvent(((vProductRow)(e.Row)), e.Action));
+                if ((this.vProductRowDeleted != null)) {
+                    this.vProductRowDeleted(this, new vProductRowChangeEvent(((vProductRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dx != null)) {
-                    this.dx(this, new vProductRowChangeEvent(((vProductRow)(e.Row)), e.Action));
+                if ((this.vProductRowDeleting != null)) {
+                    this.vProductRowDeleting(this, new vProductRowChangeEvent(((vProductRow)(e.Row)), e.Action));
                 }
             }
             

@@ -8,6 +8,94 @@ namespace DorraTo {
     ///</summary>
     public partial class IxveliaRetailData : global::System.Data.DataSet {
         public partial class ProductCategoryRow : global::System.Data.DataRow {
+            private ProductCategoryDataTable tableProductCategory;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductCategoryRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProductCategory = ((ProductCategoryDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid Id {
+                get {
+                    return ((global::System.Guid)(this[this.tableProductCategory.IdColumn]));
+                }
+                set {
+                    this[this.tableProductCategory.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid Parent_Id {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableProductCategory.Parent_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Parent_Id\' in table \'ProductCategory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductCategory.Parent_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Code {
+                get {
+                    return ((string)(this[this.tableProductCategory.CodeColumn]));
+                }
+                set {
+                    this[this.tableProductCategory.CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableProductCategory.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'ProductCategory\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductCategory.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid CreatedBy {
+                get {
+                    return ((global::System.Guid)(this[this.tableProductCategory.CreatedByColumn]));
+                }
+                set {
+                    this[this.tableProductCategory.CreatedByColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CreatedOn {
+                get {
+                    return ((global::System.DateTime)(this[this.tableProductCategory.CreatedOnColumn]));
+                }
+                set {
+                    this[this.tableProductCategory.CreatedOnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid ModifiedBy {
+                get {
+                    return ((global::System.Guid)(this[this.tableProductCategory.ModifiedByColumn]));
+                }
+                set {
+                    this[this.tableProductCategory.ModifiedByColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ModifiedOn {
                 get {

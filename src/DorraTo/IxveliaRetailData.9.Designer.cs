@@ -10,6 +10,114 @@ namespace DorraTo {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class vCashFlowRow : global::System.Data.DataRow {
+            private vCashFlowDataTable tablevCashFlow;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal vCashFlowRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevCashFlow = ((vCashFlowDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid CashFlowId {
+                get {
+                    return ((global::System.Guid)(this[this.tablevCashFlow.CashFlowIdColumn]));
+                }
+                set {
+                    this[this.tablevCashFlow.CashFlowIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid CashFlowSaleId {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tablevCashFlow.CashFlowSaleIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashFlowSaleId\' in table \'vCashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevCashFlow.CashFlowSaleIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CashFlowNotes {
+                get {
+                    try {
+                        return ((string)(this[this.tablevCashFlow.CashFlowNotesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CashFlowNotes\' in table \'vCashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevCashFlow.CashFlowNotesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ShiftEndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablevCashFlow.ShiftEndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShiftEndDate\' in table \'vCashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevCashFlow.ShiftEndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ShiftRevenuesAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablevCashFlow.ShiftRevenuesAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShiftRevenuesAmount\' in table \'vCashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevCashFlow.ShiftRevenuesAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ShiftPaymentsAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablevCashFlow.ShiftPaymentsAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShiftPaymentsAmount\' in table \'vCashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevCashFlow.ShiftPaymentsAmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ShiftClosingAmount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablevCashFlow.ShiftClosingAmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShiftClosingAmount\' in table \'vCashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablevCashFlow.ShiftClosingAmountColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StoreAddress1 {
                 get {

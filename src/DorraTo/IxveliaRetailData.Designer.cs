@@ -8,7 +8,185 @@ namespace DorraTo {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class vProdCategorySaleDataTable : global::System.Data.TypedTableBase<vProdCategorySaleRow> {
+            
+            private global::System.Data.DataColumn columnMaxSaleIssueDate;
+            
+            private global::System.Data.DataColumn columnMinSaleIssueDate;
+            
+            private global::System.Data.DataColumn columnSaleItemNetAmount;
+            
+            private global::System.Data.DataColumn columnSaleItemVATAmount;
+            
+            private global::System.Data.DataColumn columnSaleItemAmount;
+            
+            private global::System.Data.DataColumn columnVatCategoryId;
+            
+            private global::System.Data.DataColumn columnProductCategoryId;
+            
+            private global::System.Data.DataColumn columnVatCategoryDescription;
+            
+            private global::System.Data.DataColumn columnProductCategoryDescription;
+            
+            private global::System.Data.DataColumn columnStoreDescription;
+            
+            private global::System.Data.DataColumn columnStoreCode;
+            
+            private global::System.Data.DataColumn columnSaleItemQuantity;
+            
+            private global::System.Data.DataColumn columnStore_Id;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public vProdCategorySaleDataTable() {
+                this.TableName = "vProdCategorySale";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal vProdCategorySaleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected vProdCategorySaleDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MaxSaleIssueDateColumn {
+                get {
+                    return this.columnMaxSaleIssueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MinSaleIssueDateColumn {
+                get {
+                    return this.columnMinSaleIssueDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SaleItemNetAmountColumn {
+                get {
+                    return this.columnSaleItemNetAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SaleItemVATAmountColumn {
+                get {
+                    return this.columnSaleItemVATAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SaleItemAmountColumn {
+                get {
+                    return this.columnSaleItemAmount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VatCategoryIdColumn {
+                get {
+                    return this.columnVatCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ProductCategoryIdColumn {
+                get {
+                    return this.columnProductCategoryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VatCategoryDescriptionColumn {
+                get {
+                    return this.columnVatCategoryDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ProductCategoryDescriptionColumn {
+                get {
+                    return this.columnProductCategoryDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn StoreDescriptionColumn {
+                get {
+                    return this.columnStoreDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn StoreCodeColumn {
+                get {
+                    return this.columnStoreCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SaleItemQuantityColumn {
+                get {
+                    return this.columnSaleItemQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Store_IdColumn {
+                get {
+                    return this.columnStore_Id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public vProdCategorySaleRow this[int index] {
+                get {
+                    return ((vProdCategorySaleRow)(this.Rows[index]));
+                }
+            }
+            
+            public event vProdCategorySaleRowChangeEventHandler vProdCategorySaleRowChanging;
+            
+            public event vProdCategorySaleRowChangeEventHandler vProdCategorySaleRowChanged;
+            
+            public event vProdCategorySaleRowChangeEventHandler vProdCategorySaleRowDeleting;
+            
+            public event vProdCategorySaleRowChangeEventHandler vProdCategorySaleRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void AddvProdCategorySaleRow(vProdCategorySaleRow row) {
+                this.Rows.Add(row);
+            }
             
             /// <summary>
             ///Adds a vProdCategorySaleRow row to the DataTable.
@@ -135,32 +313,32 @@ namespace DorraTo {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dr != null)) {
-                    this.dr(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
+                if ((this.vProdCategorySaleRowChanged != null)) {
+                    this.vProdCategorySaleRowChanged(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dq != null)) {
-                    this.dq(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
+                if ((this.vProdCategorySaleRowChanging != null)) {
+                    this.vProdCategorySaleRowChanging(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.du != null)) {
-                    this.du(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
+                if ((this.vProdCategorySaleRowDeleted != null)) {
+                    this.vProdCategorySaleRowDeleted(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dt != null)) {
-                    this.dt(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
+                if ((this.vProdCategorySaleRowDeleting != null)) {
+                    this.vProdCategorySaleRowDeleting(this, new vProdCategorySaleRowChangeEvent(((vProdCategorySaleRow)(e.Row)), e.Action));
                 }
             }
 

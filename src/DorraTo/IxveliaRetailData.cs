@@ -2,6 +2,374 @@ namespace DorraTo {
     
     
     public partial class IxveliaRetailData : global::System.Data.DataSet {
+        private CashFlowDataTable tableCashFlow;
+        
+        private CashFlowReasonDataTable tableCashFlowReason;
+        
+        private CityDataTable tableCity;
+        
+        private CountyDataTable tableCounty;
+        
+        private CustomerDataTable tableCustomer;
+        
+        private DocTypeDataTable tableDocType;
+        
+        private DoyDataTable tableDoy;
+        
+        private MeasUnitDataTable tableMeasUnit;
+        
+        private ProductDataTable tableProduct;
+        
+        private ProductBarCodeDataTable tableProductBarCode;
+        
+        private ProductCategoryDataTable tableProductCategory;
+        
+        private ProductPriceDataTable tableProductPrice;
+        
+        private ProviderDataTable tableProvider;
+        
+        private RegionDataTable tableRegion;
+        
+        private SaleDataTable tableSale;
+        
+        private SaleItemDataTable tableSaleItem;
+        
+        private StoreDataTable tableStore;
+        
+        private StoreGroupDataTable tableStoreGroup;
+        
+        private StoreTypeDataTable tableStoreType;
+        
+        private TerminalDataTable tableTerminal;
+        
+        private TerminalUserDataTable tableTerminalUser;
+        
+        private UserDataTable tableUser;
+        
+        private VatCategoryDataTable tableVatCategory;
+        
+        private VatStateDataTable tableVatState;
+        
+        private vCashFlowDataTable tablevCashFlow;
+        
+        private vProdCategorySaleDataTable tablevProdCategorySale;
+        
+        private vProductDataTable tablevProduct;
+        
+        private vSaleDataTable tablevSale;
+        
+        private vWarehouseStockDataTable tablevWarehouseStock;
+        
+        private vWarehouseTransDataTable tablevWarehouseTrans;
+        
+        private WarehouseDataTable tableWarehouse;
+        
+        private WarehouseTransactionDataTable tableWarehouseTransaction;
+        
+        private global::System.Data.DataRelation relationFK_ProductCategory_ProductCategory2;
+        
+        private global::System.Data.DataRelation relationFK_User_User1;
+        
+        private global::System.Data.DataRelation relationFK_User_User;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public IxveliaRetailData() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CashFlowDataTable CashFlow {
+            get {
+                return this.tableCashFlow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CashFlowReasonDataTable CashFlowReason {
+            get {
+                return this.tableCashFlowReason;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CityDataTable City {
+            get {
+                return this.tableCity;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CountyDataTable County {
+            get {
+                return this.tableCounty;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CustomerDataTable Customer {
+            get {
+                return this.tableCustomer;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DocTypeDataTable DocType {
+            get {
+                return this.tableDocType;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DoyDataTable Doy {
+            get {
+                return this.tableDoy;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MeasUnitDataTable MeasUnit {
+            get {
+                return this.tableMeasUnit;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductDataTable Product {
+            get {
+                return this.tableProduct;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductBarCodeDataTable ProductBarCode {
+            get {
+                return this.tableProductBarCode;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductCategoryDataTable ProductCategory {
+            get {
+                return this.tableProductCategory;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductPriceDataTable ProductPrice {
+            get {
+                return this.tableProductPrice;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProviderDataTable Provider {
+            get {
+                return this.tableProvider;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RegionDataTable Region {
+            get {
+                return this.tableRegion;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SaleDataTable Sale {
+            get {
+                return this.tableSale;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SaleItemDataTable SaleItem {
+            get {
+                return this.tableSaleItem;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StoreDataTable Store {
+            get {
+                return this.tableStore;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StoreGroupDataTable StoreGroup {
+            get {
+                return this.tableStoreGroup;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StoreTypeDataTable StoreType {
+            get {
+                return this.tableStoreType;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TerminalDataTable Terminal {
+            get {
+                return this.tableTerminal;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TerminalUserDataTable TerminalUser {
+            get {
+                return this.tableTerminalUser;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public UserDataTable User {
+            get {
+                return this.tableUser;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public VatCategoryDataTable VatCategory {
+            get {
+                return this.tableVatCategory;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public VatStateDataTable VatState {
+            get {
+                return this.tableVatState;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vCashFlowDataTable vCashFlow {
+            get {
+                return this.tablevCashFlow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vProdCategorySaleDataTable vProdCategorySale {
+            get {
+                return this.tablevProdCategorySale;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vProductDataTable vProduct {
+            get {
+                return this.tablevProduct;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vSaleDataTable vSale {
+            get {
+                return this.tablevSale;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vWarehouseStockDataTable vWarehouseStock {
+            get {
+                return this.tablevWarehouseStock;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vWarehouseTransDataTable vWarehouseTrans {
+            get {
+                return this.tablevWarehouseTrans;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public WarehouseDataTable Warehouse {
+            get {
+                return this.tableWarehouse;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public WarehouseTransactionDataTable WarehouseTransaction {
+            get {
+                return this.tableWarehouseTransaction;
+            }
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             // The schema is written to memory and read back so the serializer gets an XmlSchema
@@ -859,6 +1227,246 @@ namespace DorraTo {
                 this.columnCreatedOn = base.Columns["CreatedOn"];
                 this.columnModifiedBy = base.Columns["ModifiedBy"];
                 this.columnModifiedOn = base.Columns["ModifiedOn"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+                this.columnSale_Id = new global::System.Data.DataColumn("Sale_Id", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSale_Id);
+                this.columnCashFlowReason_Id = new global::System.Data.DataColumn("CashFlowReason_Id", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCashFlowReason_Id);
+                this.columnTranDate = new global::System.Data.DataColumn("TranDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTranDate);
+                this.columnTranSign = new global::System.Data.DataColumn("TranSign", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTranSign);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnNotes = new global::System.Data.DataColumn("Notes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNotes);
+                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedBy);
+                this.columnCreatedOn = new global::System.Data.DataColumn("CreatedOn", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedOn);
+                this.columnModifiedBy = new global::System.Data.DataColumn("ModifiedBy", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedBy);
+                this.columnModifiedOn = new global::System.Data.DataColumn("ModifiedOn", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifiedOn);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PK_CashFlow", new global::System.Data.DataColumn[] {
+                                this.columnId}, true));
+                this.columnId.AllowDBNull = false;
+                this.columnId.Unique = true;
+                this.columnCashFlowReason_Id.AllowDBNull = false;
+                this.columnTranDate.AllowDBNull = false;
+                this.columnTranSign.AllowDBNull = false;
+                this.columnAmount.AllowDBNull = false;
+                this.columnCreatedBy.AllowDBNull = false;
+                this.columnCreatedOn.AllowDBNull = false;
+                this.columnModifiedBy.AllowDBNull = false;
+                this.columnModifiedOn.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CashFlowRow NewCashFlowRow() {
+                return ((CashFlowRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CashFlowRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CashFlowRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CashFlowRowChanged != null)) {
+                    this.CashFlowRowChanged(this, new CashFlowRowChangeEvent(((CashFlowRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CashFlowRowChanging != null)) {
+                    this.CashFlowRowChanging(this, new CashFlowRowChangeEvent(((CashFlowRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CashFlowRowDeleted != null)) {
+                    this.CashFlowRowDeleted(this, new CashFlowRowChangeEvent(((CashFlowRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CashFlowRowDeleting != null)) {
+                    this.CashFlowRowDeleting(this, new CashFlowRowChangeEvent(((CashFlowRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CashFlowRow : global::System.Data.DataRow {
+            
+            private CashFlowDataTable tableCashFlow;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CashFlowRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCashFlow = ((CashFlowDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid Id {
+                get {
+                    return ((global::System.Guid)(this[this.tableCashFlow.IdColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid Sale_Id {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableCashFlow.Sale_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sale_Id\' in table \'CashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCashFlow.Sale_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid CashFlowReason_Id {
+                get {
+                    return ((global::System.Guid)(this[this.tableCashFlow.CashFlowReason_IdColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.CashFlowReason_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime TranDate {
+                get {
+                    return ((global::System.DateTime)(this[this.tableCashFlow.TranDateColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.TranDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short TranSign {
+                get {
+                    return ((short)(this[this.tableCashFlow.TranSignColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.TranSignColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amount {
+                get {
+                    return ((decimal)(this[this.tableCashFlow.AmountColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.AmountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes {
+                get {
+                    try {
+                        return ((string)(this[this.tableCashFlow.NotesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Notes\' in table \'CashFlow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCashFlow.NotesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid CreatedBy {
+                get {
+                    return ((global::System.Guid)(this[this.tableCashFlow.CreatedByColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.CreatedByColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime CreatedOn {
+                get {
+                    return ((global::System.DateTime)(this[this.tableCashFlow.CreatedOnColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.CreatedOnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Guid ModifiedBy {
+                get {
+                    return ((global::System.Guid)(this[this.tableCashFlow.ModifiedByColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.ModifiedByColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ModifiedOn {
+                get {
+                    return ((global::System.DateTime)(this[this.tableCashFlow.ModifiedOnColumn]));
+                }
+                set {
+                    this[this.tableCashFlow.ModifiedOnColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSale_IdNull() {
+                return this.IsNull(this.tableCashFlow.Sale_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSale_IdNull() {
+                this[this.tableCashFlow.Sale_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotesNull() {
+                return this.IsNull(this.tableCashFlow.NotesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNotesNull() {
+                this[this.tableCashFlow.NotesColumn] = global::System.Convert.DBNull;
             }
         }
     }

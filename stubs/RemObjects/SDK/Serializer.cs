@@ -195,11 +195,24 @@ namespace RemObjects.SDK
             throw new NotSupportedException(string.Format("Cannot stream '{0}' of type {1}", aName, aType));
         }
 
-        /// <summary>A value of any scalar kind, as the elements of an object array travel.</summary>
+        /// <summary>A value of any kind but a complex one, as the elements of an object array travel.</summary>
         private object ReadVariant(string aName)
         {
             long start = this.fStream.Position;
-            this.fReader.ReadString();
+            string name = this.fReader.ReadString();
+            this.fStream.Position = start;
+            if (name != (aName ?? string.Empty))
+                throw new InvalidDataException(string.Format("Expected '{0}' (Variant) but the message holds '{1}'", aName, name));
+            return this.ReadNext(out name);
+        }
+
+        public bool AtEnd { get { return this.fStream.Position >= this.fStream.Length; } }
+
+        /// <summary>Reads the next value whatever its name and kind, as a server reads a request's parameters.</summary>
+        public object ReadNext(out string aName)
+        {
+            long start = this.fStream.Position;
+            aName = this.fReader.ReadString();
             Kind kind = (Kind)this.fReader.ReadByte();
             this.fStream.Position = start;
             switch (kind)
@@ -212,7 +225,14 @@ namespace RemObjects.SDK
                 case Kind.Boolean: return this.ReadBoolean(aName);
                 case Kind.DateTime: return this.ReadDateTime(aName);
                 case Kind.Guid: return this.ReadGuid(aName);
-                default: return this.Read(aName, typeof(Binary), StreamingFormat.Default);
+                case Kind.Binary: return this.Read(aName, typeof(Binary), StreamingFormat.Default);
+                case Kind.Array:
+                    this.Expect(aName, Kind.Array, false);
+                    object[] items = new object[this.fReader.ReadInt32()];
+                    for (int i = 0; i < items.Length; i++)
+                        items[i] = this.ReadNext(out string item);
+                    return items;
+                default: throw new NotSupportedException(string.Format("'{0}' is a complex value of unknown type", aName));
             }
         }
 

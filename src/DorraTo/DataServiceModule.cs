@@ -237,6 +237,15 @@ namespace DorraTo
         public DataSet GetProductWithBarcode(string pBarcode, int pStoreId)
         {
             DataSet result = null;
+            try
+            {
+                result = new DataSet("GetProductWithBarcode");
+                remoteDataAdapter.Fill(result, "vProduct", pBarcode, pStoreId);
+            }
+            catch (Exception ex)
+            {
+                throw new System.ArgumentException("GetProductWithBarcode Failed", ex);
+            }
 
             return result;
         }

@@ -1,7 +1,9 @@
 // Stand-in back end: the data service (terminal settings and the data adapter's GetData) and the
 // session service.
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Xml.Linq;
 using DAServerLibrary;
 using RemObjects.DataAbstract;
@@ -11,6 +13,15 @@ namespace BackEndServer
 {
     public class DataService : ServiceBase, IDataService
     {
+        /// <summary>The vProduct columns the data file gives, typed as in the client's vProduct table.</summary>
+        private static readonly Dictionary<Type, string> ProductColumns = new Dictionary<Type, string>
+        {
+            { typeof(string), "ProductCode ProductDescription MeasUnitCode VatCategoryCode VatCategoryDescription ProductCategoryCode" },
+            { typeof(decimal), "ProductDefaultPrice SalePrice VatCategoryPercentMax VatCategoryPercentMin" },
+            { typeof(bool), "ProductActive ProductIsTopup ProductIsApproved" },
+            { typeof(DateTime), "ProductPriceCreatedOn ProductPriceModifiedOn" },
+        };
+
         private XElement Terminal(Guid aTerminalId)
         {
             return this.Data.Find("terminal", "Id", aTerminalId.ToString()) ?? throw new ArgumentException("Unknown terminal " + aTerminalId);
@@ -53,6 +64,14 @@ namespace BackEndServer
                 case "vServerDateTime":
                     table.Columns.Add("ServerDateTime", typeof(DateTime));
                     table.Rows.Add(DateTime.Now);
+                    return table;
+                case "vProduct":
+                    foreach (KeyValuePair<Type, string> columns in ProductColumns)
+                        foreach (string column in columns.Value.Split(' '))
+                            table.Columns.Add(column, columns.Key);
+                    string[] keys = { "Barcode", "StoreNo" };
+                    foreach (XElement product in this.Data.Root.Elements("product").Where(p => aRequestInfo.Select((value, i) => (string)p.Attribute(keys[i]) == Convert.ToString(value)).All(same => same)))
+                        table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => BackEndData.Parse((string)product.Attribute(c.ColumnName), c.DataType)).ToArray());
                     return table;
                 default:
                     throw new ArgumentException("Unknown table " + aName);

@@ -77,9 +77,10 @@ namespace BackEndServer
                     aContext.Request.InputStream.CopyTo(body);
                     request = body.ToArray();
                 }
+                bool soap = aContext.Request.Url.AbsolutePath == SupportMessages.Path;
                 lock (this.fLock)
-                    reply = this.AnswerBinary(request);
-                aContext.Response.ContentType = "application/octet-stream";
+                    reply = soap ? SupportMessages.Answer(this.Data, request) : this.AnswerBinary(request);
+                aContext.Response.ContentType = soap ? "text/xml; charset=utf-8" : "application/octet-stream";
             }
             catch (Exception ex)
             {

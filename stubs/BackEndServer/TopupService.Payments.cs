@@ -159,10 +159,8 @@ namespace BackEndServer
         /// <summary>Opens the first step of a two-step payment; its Id links the second step to it.</summary>
         private XElement PartnerStep(string aFamily, string aCode)
         {
-            XElement step = new XElement("step", new XAttribute("Id", this.Data.Root.Elements("step").Count() + 1),
-                new XAttribute("Family", aFamily), new XAttribute("Code", aCode ?? string.Empty), new XAttribute("Status", "open"));
-            this.Data.Root.Add(step);
-            return step;
+            return this.Note("step", "Id", (this.Data.Root.Elements("step").Count() + 1).ToString(CultureInfo.InvariantCulture),
+                "Family", aFamily, "Code", aCode ?? string.Empty, "Status", "open");
         }
 
         /// <summary>The open step of that family with that Id and code; unknown throws.</summary>

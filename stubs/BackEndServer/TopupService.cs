@@ -18,21 +18,10 @@ namespace BackEndServer
         /// </summary>
         protected XElement Record(string aKind, string aProductId, string aProductCode, string aProvider, string aDescription, double aValue, string aRequestNo)
         {
-            XElement transaction = new XElement("transaction",
-                new XAttribute("Id", this.Data.Root.Elements("transaction").Count() + 1),
-                new XAttribute("Kind", aKind),
-                new XAttribute("ProductId", aProductId ?? string.Empty),
-                new XAttribute("ProductCode", aProductCode ?? string.Empty),
-                new XAttribute("Provider", aProvider ?? string.Empty),
-                new XAttribute("Description", aDescription ?? string.Empty),
-                new XAttribute("Value", aValue.ToString(CultureInfo.InvariantCulture)),
-                new XAttribute("RequestNo", aRequestNo ?? string.Empty),
-                new XAttribute("Date", DateTime.Now.ToString("s")),
-                new XAttribute("User", this.UserName),
-                new XAttribute("Terminal", this.TerminalId),
-                new XAttribute("Reversed", "false"));
-            this.Data.Root.Add(transaction);
-            return transaction;
+            return this.Note("transaction", "Id", (this.Data.Root.Elements("transaction").Count() + 1).ToString(CultureInfo.InvariantCulture),
+                "Kind", aKind, "ProductId", aProductId ?? string.Empty, "ProductCode", aProductCode ?? string.Empty, "Provider", aProvider ?? string.Empty,
+                "Description", aDescription ?? string.Empty, "Value", aValue.ToString(CultureInfo.InvariantCulture), "RequestNo", aRequestNo ?? string.Empty,
+                "Reversed", "false");
         }
 
         private string UserName { get { return (string)this.Session.User.Attribute("UserName"); } }
@@ -48,10 +37,8 @@ namespace BackEndServer
         private XElement Note(string aName, params string[] aAttributes)
         {
             XElement note = new XElement(aName, new XAttribute("Terminal", this.TerminalId), new XAttribute("User", this.UserName), new XAttribute("Date", DateTime.Now.ToString("s")));
-            for (int i = 0; i < aAttributes.Length; i += 2)
-                note.SetAttributeValue(aAttributes[i], aAttributes[i + 1]);
             this.Data.Root.Add(note);
-            return note;
+            return NoteSent(note, aAttributes);
         }
 
         private static int Outcome(bool aOk, string aError, out string aMessage)

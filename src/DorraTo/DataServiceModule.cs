@@ -2137,11 +2137,11 @@ namespace DorraTo
 
                         if (bonusTotal != 0)
                         {
+                            print.AppendLine("ΧΡΕΩΣΕΙΣ/BONUS:");
                             for (i = 0; i <= count - 1; i++)
                             {
                                 if (itemlist[i].Total == 0)
                                 {
-                                    print.AppendLine("ΧΡΕΩΣΕΙΣ/BONUS:");
                                     print.AppendLine(itemlist[i].CommissionPcnt.PadRight(17) + itemlist[i].Payable.ToString("C2"));
                                 }
                             }

@@ -454,10 +454,9 @@ namespace DAServerLibrary
       ActivationCode = aSerializer.ReadUtf8String("ActivationCode");
       ActivationDate = aSerializer.ReadDateTime("ActivationDate");
       AdminUser = aSerializer.ReadInt32("AdminUser");
-      // Attributes is streamed with the raw format value 4 rather than a named StreamingFormat
-      // member. The same value must be used in WriteComplex and in the derived types so that both
-      // sides agree.
-      Attributes = ((object[])(aSerializer.Read("Attributes", typeof(object[]), (RemObjects.SDK.StreamingFormat)4)));
+      // Attributes is streamed with StreamingFormat.Native. The same format must be used in
+      // WriteComplex and in the derived types so that both sides agree.
+      Attributes = ((object[])(aSerializer.Read("Attributes", typeof(object[]), RemObjects.SDK.StreamingFormat.Native)));
       EndContractDate = aSerializer.ReadDateTime("EndContractDate");
       FirstName = aSerializer.ReadUtf8String("FirstName");
       GracePeriod = aSerializer.ReadInt32("GracePeriod");
@@ -500,7 +499,7 @@ namespace DAServerLibrary
       aSerializer.WriteUtf8String("ActivationCode", ActivationCode);
       aSerializer.WriteDateTime("ActivationDate", ActivationDate);
       aSerializer.WriteInt32("AdminUser", AdminUser);
-      aSerializer.Write("Attributes", Attributes, typeof(object[]), (RemObjects.SDK.StreamingFormat)4);
+      aSerializer.Write("Attributes", Attributes, typeof(object[]), RemObjects.SDK.StreamingFormat.Native);
       aSerializer.WriteDateTime("EndContractDate", EndContractDate);
       aSerializer.WriteUtf8String("FirstName", FirstName);
       aSerializer.WriteInt32("GracePeriod", GracePeriod);
@@ -754,7 +753,7 @@ namespace DAServerLibrary
       ActivationCode = aSerializer.ReadUtf8String("ActivationCode");
       ActivationDate = aSerializer.ReadDateTime("ActivationDate");
       AdminUser = aSerializer.ReadInt32("AdminUser");
-      Attributes = ((object[])(aSerializer.Read("Attributes", typeof(object[]), (RemObjects.SDK.StreamingFormat)4)));
+      Attributes = ((object[])(aSerializer.Read("Attributes", typeof(object[]), RemObjects.SDK.StreamingFormat.Native)));
       Billing_Enabled = aSerializer.ReadBoolean("Billing_Enabled");
       EndContractDate = aSerializer.ReadDateTime("EndContractDate");
       FirstName = aSerializer.ReadUtf8String("FirstName");
@@ -801,7 +800,7 @@ namespace DAServerLibrary
       aSerializer.WriteUtf8String("ActivationCode", ActivationCode);
       aSerializer.WriteDateTime("ActivationDate", ActivationDate);
       aSerializer.WriteInt32("AdminUser", AdminUser);
-      aSerializer.Write("Attributes", Attributes, typeof(object[]), (RemObjects.SDK.StreamingFormat)4);
+      aSerializer.Write("Attributes", Attributes, typeof(object[]), RemObjects.SDK.StreamingFormat.Native);
       aSerializer.WriteBoolean("Billing_Enabled", Billing_Enabled);
       aSerializer.WriteDateTime("EndContractDate", EndContractDate);
       aSerializer.WriteUtf8String("FirstName", FirstName);

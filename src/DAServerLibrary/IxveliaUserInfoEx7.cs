@@ -75,7 +75,7 @@ namespace DAServerLibrary
 				this.AtticaEnabled = aSerializer.ReadBoolean("AtticaEnabled");
 				// The streaming format given for Attributes has to be the same one used in
 				// WriteComplex. The array is read as object[] and cast back to that type.
-				this.Attributes = (object[])aSerializer.Read("Attributes", typeof(object[]), (StreamingFormat)4);
+				this.Attributes = (object[])aSerializer.Read("Attributes", typeof(object[]), StreamingFormat.Native);
 				this.Billing_Enabled = aSerializer.ReadBoolean("Billing_Enabled");
 				this.EndContractDate = aSerializer.ReadDateTime("EndContractDate");
 				this.FirstName = aSerializer.ReadUtf8String("FirstName");
@@ -90,7 +90,7 @@ namespace DAServerLibrary
 				this.OtroEnabled = aSerializer.ReadBoolean("OtroEnabled");
 				// Privileges is read with its own streaming format, which has to match the one
 				// used for it in WriteComplex.
-				this.Privileges = (string[])aSerializer.Read("Privileges", typeof(string[]), (StreamingFormat)3);
+				this.Privileges = (string[])aSerializer.Read("Privileges", typeof(string[]), StreamingFormat.Utf8String);
 				this.SerialNumber = aSerializer.ReadUtf8String("SerialNumber");
 				this.SessionID = aSerializer.ReadUtf8String("SessionID");
 				this.StartContractDate = aSerializer.ReadDateTime("StartContractDate");
@@ -143,7 +143,7 @@ namespace DAServerLibrary
 				aSerializer.WriteDateTime("ActivationDate", this.ActivationDate);
 				aSerializer.WriteInt32("AdminUser", this.AdminUser);
 				aSerializer.WriteBoolean("AtticaEnabled", this.AtticaEnabled);
-				aSerializer.Write("Attributes", (object[])this.Attributes, typeof(object[]), (StreamingFormat)4);
+				aSerializer.Write("Attributes", (object[])this.Attributes, typeof(object[]), StreamingFormat.Native);
 				aSerializer.WriteBoolean("Billing_Enabled", this.Billing_Enabled);
 				aSerializer.WriteDateTime("EndContractDate", this.EndContractDate);
 				aSerializer.WriteUtf8String("FirstName", this.FirstName);
@@ -153,7 +153,7 @@ namespace DAServerLibrary
 				aSerializer.WriteUtf8String("LoginMessage", this.LoginMessage);
 				aSerializer.WriteBoolean("OtroCardEnabled", this.OtroCardEnabled);
 				aSerializer.WriteBoolean("OtroEnabled", this.OtroEnabled);
-				aSerializer.Write("Privileges", this.Privileges, typeof(string[]), (StreamingFormat)3);
+				aSerializer.Write("Privileges", this.Privileges, typeof(string[]), StreamingFormat.Utf8String);
 				aSerializer.WriteUtf8String("SerialNumber", this.SerialNumber);
 				aSerializer.WriteUtf8String("SessionID", this.SessionID);
 				aSerializer.WriteDateTime("StartContractDate", this.StartContractDate);

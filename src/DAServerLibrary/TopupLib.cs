@@ -64,7 +64,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            TopupPurhaseResult = ((TopupResult)(__msg.Read("TopupPurhaseResult", typeof(TopupResult), ((StreamingFormat)(0)))));
+            TopupPurhaseResult = ((TopupResult)(__msg.Read("TopupPurhaseResult", typeof(TopupResult), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -80,7 +80,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            TopupPurchaseEx1Result = ((TopupResultEx1)(__msg.Read("TopupPurchaseEx1Result", typeof(TopupResultEx1), ((StreamingFormat)(0)))));
+            TopupPurchaseEx1Result = ((TopupResultEx1)(__msg.Read("TopupPurchaseEx1Result", typeof(TopupResultEx1), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -96,7 +96,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            TopupPurchaseEx1Result = ((TopupResultEx1)(__msg.Read("TopupPurchaseEx1Result", typeof(TopupResultEx1), ((StreamingFormat)(0)))));
+            TopupPurchaseEx1Result = ((TopupResultEx1)(__msg.Read("TopupPurchaseEx1Result", typeof(TopupResultEx1), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -112,7 +112,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            TopupPurchaseExWAResult = ((TopupResultExWA)(__msg.Read("TopupPurchaseExWAResult", typeof(TopupResultExWA), ((StreamingFormat)(0)))));
+            TopupPurchaseExWAResult = ((TopupResultExWA)(__msg.Read("TopupPurchaseExWAResult", typeof(TopupResultExWA), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -133,7 +133,7 @@ namespace DAServerLibrary
             User = __msg.ReadAnsiString("User");
             ReportDate = __msg.ReadAnsiString("ReportDate");
             ReportTimeStamp = __msg.ReadAnsiString("ReportTimeStamp");
-            Lines = ((DailyReportLine[])(__msg.Read("Lines", typeof(DailyReportLine[]), ((StreamingFormat)(0)))));
+            Lines = ((DailyReportLine[])(__msg.Read("Lines", typeof(DailyReportLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -154,7 +154,7 @@ namespace DAServerLibrary
             User = __msg.ReadAnsiString("User");
             ReportDate = __msg.ReadAnsiString("ReportDate");
             ReportTimeStamp = __msg.ReadAnsiString("ReportTimeStamp");
-            Lines = ((DailyReportLine[])(__msg.Read("Lines", typeof(DailyReportLine[]), ((StreamingFormat)(0)))));
+            Lines = ((DailyReportLine[])(__msg.Read("Lines", typeof(DailyReportLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -175,7 +175,7 @@ namespace DAServerLibrary
             User = __msg.ReadAnsiString("User");
             ReportDate = __msg.ReadAnsiString("ReportDate");
             ReportTimeStamp = __msg.ReadAnsiString("ReportTimeStamp");
-            Lines = ((DailySupervisorReportLine[])(__msg.Read("Lines", typeof(DailySupervisorReportLine[]), ((StreamingFormat)(0)))));
+            Lines = ((DailySupervisorReportLine[])(__msg.Read("Lines", typeof(DailySupervisorReportLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -196,7 +196,7 @@ namespace DAServerLibrary
             User = __msg.ReadAnsiString("User");
             ReportDate = __msg.ReadAnsiString("ReportDate");
             ReportTimeStamp = __msg.ReadAnsiString("ReportTimeStamp");
-            Lines = ((DailyReportDetailLine[])(__msg.Read("Lines", typeof(DailyReportDetailLine[]), ((StreamingFormat)(0)))));
+            Lines = ((DailyReportDetailLine[])(__msg.Read("Lines", typeof(DailyReportDetailLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -217,7 +217,7 @@ namespace DAServerLibrary
             User = __msg.ReadAnsiString("User");
             ReportDate = __msg.ReadAnsiString("ReportDate");
             ReportTimestamp = __msg.ReadAnsiString("ReportTimestamp");
-            Lines = ((DailyReportDetailLine[])(__msg.Read("Lines", typeof(DailyReportDetailLine[]), ((StreamingFormat)(0)))));
+            Lines = ((DailyReportDetailLine[])(__msg.Read("Lines", typeof(DailyReportDetailLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -240,7 +240,7 @@ namespace DAServerLibrary
             FromDate = __msg.ReadAnsiString("FromDate");
             ToDate = __msg.ReadAnsiString("ToDate");
             ReportDateTimeStamp = __msg.ReadAnsiString("ReportDateTimeStamp");
-            Lines = ((WeeklyReportLine[])(__msg.Read("Lines", typeof(WeeklyReportLine[]), ((StreamingFormat)(0)))));
+            Lines = ((WeeklyReportLine[])(__msg.Read("Lines", typeof(WeeklyReportLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -263,7 +263,7 @@ namespace DAServerLibrary
             FromDate = __msg.ReadAnsiString("FromDate");
             ToDate = __msg.ReadAnsiString("ToDate");
             ReportDateTimeStamp = __msg.ReadAnsiString("ReportDateTimeStamp");
-            Lines = ((WeeklySupervisorReportLine[])(__msg.Read("Lines", typeof(WeeklySupervisorReportLine[]), ((StreamingFormat)(0)))));
+            Lines = ((WeeklySupervisorReportLine[])(__msg.Read("Lines", typeof(WeeklySupervisorReportLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -295,7 +295,7 @@ namespace DAServerLibrary
             Bank = __msg.ReadAnsiString("Bank");
             Account = __msg.ReadAnsiString("Account");
             Code = __msg.ReadAnsiString("Code");
-            Lines = ((SettlementLine[])(__msg.Read("Lines", typeof(SettlementLine[]), ((StreamingFormat)(0)))));
+            Lines = ((SettlementLine[])(__msg.Read("Lines", typeof(SettlementLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -411,7 +411,7 @@ namespace DAServerLibrary
             Bank = __msg.ReadAnsiString("Bank");
             Account = __msg.ReadAnsiString("Account");
             Code = __msg.ReadAnsiString("Code");
-            Lines = ((SettlementLine[])(__msg.Read("Lines", typeof(SettlementLine[]), ((StreamingFormat)(0)))));
+            Lines = ((SettlementLine[])(__msg.Read("Lines", typeof(SettlementLine[]), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -639,7 +639,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), ((StreamingFormat)(0)))));
+            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -656,7 +656,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), ((StreamingFormat)(0)))));
+            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -672,7 +672,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), ((StreamingFormat)(0)))));
+            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -688,7 +688,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ACSResult = (ACSTopupResultEx1)__msg.Read("ACSResult", typeof(ACSTopupResultEx1), (StreamingFormat)(0));
+            ACSResult = (ACSTopupResultEx1)__msg.Read("ACSResult", typeof(ACSTopupResultEx1), StreamingFormat.Default);
             __msg.Clear();
         }
 
@@ -703,7 +703,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), ((StreamingFormat)(0)))));
+            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -718,7 +718,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), ((StreamingFormat)(0)))));
+            ACSResult = ((ACSTopupResult)(__msg.Read("ACSResult", typeof(ACSTopupResult), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -797,7 +797,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            VivaGetFeesResult = ((VivaOnlineGetFeesResponseStruct)(__msg.Read("VivaGetFeesResult", typeof(VivaOnlineGetFeesResponseStruct), ((StreamingFormat)(0)))));
+            VivaGetFeesResult = ((VivaOnlineGetFeesResponseStruct)(__msg.Read("VivaGetFeesResult", typeof(VivaOnlineGetFeesResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -812,7 +812,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            VivaResult = ((VivaOnlineResponseStruct)(__msg.Read("VivaResult", typeof(VivaOnlineResponseStruct), ((StreamingFormat)(0)))));
+            VivaResult = ((VivaOnlineResponseStruct)(__msg.Read("VivaResult", typeof(VivaOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -831,7 +831,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            VivaResponse = ((VivaOnlineResponseStruct)(__msg.Read("VivaResponse", typeof(VivaOnlineResponseStruct), ((StreamingFormat)(0)))));
+            VivaResponse = ((VivaOnlineResponseStruct)(__msg.Read("VivaResponse", typeof(VivaOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -849,7 +849,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            PaysafeDirectResult = ((TopupResultEx1)(__msg.Read("PaysafeDirectResult", typeof(TopupResultEx1), ((StreamingFormat)(0)))));
+            PaysafeDirectResult = ((TopupResultEx1)(__msg.Read("PaysafeDirectResult", typeof(TopupResultEx1), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -884,7 +884,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ParkPalResponse = ((ParkPalOnlineResponseStruct)(__msg.Read("ParkPalResponse", typeof(ParkPalOnlineResponseStruct), ((StreamingFormat)(0)))));
+            ParkPalResponse = ((ParkPalOnlineResponseStruct)(__msg.Read("ParkPalResponse", typeof(ParkPalOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -904,7 +904,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ParkPalResponse = ((ParkPalOnlineResponseStruct)(__msg.Read("ParkPalResponse", typeof(ParkPalOnlineResponseStruct), ((StreamingFormat)(0)))));
+            ParkPalResponse = ((ParkPalOnlineResponseStruct)(__msg.Read("ParkPalResponse", typeof(ParkPalOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -921,7 +921,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            FunangaResponse = ((FunangaOnlineResponseStruct)(__msg.Read("FunangaResponse", typeof(FunangaOnlineResponseStruct), ((StreamingFormat)(0)))));
+            FunangaResponse = ((FunangaOnlineResponseStruct)(__msg.Read("FunangaResponse", typeof(FunangaOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -939,7 +939,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            FunangaResponse = ((FunangaOnlineResponseStruct)(__msg.Read("FunangaResponse", typeof(FunangaOnlineResponseStruct), ((StreamingFormat)(0)))));
+            FunangaResponse = ((FunangaOnlineResponseStruct)(__msg.Read("FunangaResponse", typeof(FunangaOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -956,7 +956,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            FunangaResponse = ((FunangaOnlineResponseStruct)(__msg.Read("FunangaResponse", typeof(FunangaOnlineResponseStruct), ((StreamingFormat)(0)))));
+            FunangaResponse = ((FunangaOnlineResponseStruct)(__msg.Read("FunangaResponse", typeof(FunangaOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -973,7 +973,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            Ticket365Response = ((Ticket365OnlineResponseStruct)(__msg.Read("Ticket365Response", typeof(Ticket365OnlineResponseStruct), ((StreamingFormat)(0)))));
+            Ticket365Response = ((Ticket365OnlineResponseStruct)(__msg.Read("Ticket365Response", typeof(Ticket365OnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -991,7 +991,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            Ticket365Response = ((Ticket365OnlineResponseStruct)(__msg.Read("Ticket365Response", typeof(Ticket365OnlineResponseStruct), ((StreamingFormat)(0)))));
+            Ticket365Response = ((Ticket365OnlineResponseStruct)(__msg.Read("Ticket365Response", typeof(Ticket365OnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -1009,7 +1009,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            PaysafePrepareResponse = ((TopupResultEx1)(__msg.Read("PaysafePrepareResponse", typeof(TopupResultEx1), ((StreamingFormat)(0)))));
+            PaysafePrepareResponse = ((TopupResultEx1)(__msg.Read("PaysafePrepareResponse", typeof(TopupResultEx1), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -1028,7 +1028,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            PaysafeConfirmResponse = ((TopupResultEx1)(__msg.Read("PaysafeConfirmResponse", typeof(TopupResultEx1), ((StreamingFormat)(0)))));
+            PaysafeConfirmResponse = ((TopupResultEx1)(__msg.Read("PaysafeConfirmResponse", typeof(TopupResultEx1), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -1052,7 +1052,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            Cash2CodeResponse = ((Cash2CodeOnlineResponseStruct)(__msg.Read("Cash2CodeResponse", typeof(Cash2CodeOnlineResponseStruct), ((StreamingFormat)(0)))));
+            Cash2CodeResponse = ((Cash2CodeOnlineResponseStruct)(__msg.Read("Cash2CodeResponse", typeof(Cash2CodeOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -1076,7 +1076,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            Cash2CodeResponse = ((Cash2CodeOnlineResponseStruct)(__msg.Read("Cash2CodeResponse", typeof(Cash2CodeOnlineResponseStruct), ((StreamingFormat)(0)))));
+            Cash2CodeResponse = ((Cash2CodeOnlineResponseStruct)(__msg.Read("Cash2CodeResponse", typeof(Cash2CodeOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -1094,7 +1094,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ParkAgrinioResponse = ((ParkAgrinioResponseStruct)(__msg.Read("ParkAgrinioResponse", typeof(ParkAgrinioResponseStruct), ((StreamingFormat)(0)))));
+            ParkAgrinioResponse = ((ParkAgrinioResponseStruct)(__msg.Read("ParkAgrinioResponse", typeof(ParkAgrinioResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -1109,7 +1109,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            OktoCashOnlineResponse = ((OktoCashOnlineResponseStruct)(__msg.Read("OktoCashOnlineResponse", typeof(OktoCashOnlineResponseStruct), ((StreamingFormat)(0)))));
+            OktoCashOnlineResponse = ((OktoCashOnlineResponseStruct)(__msg.Read("OktoCashOnlineResponse", typeof(OktoCashOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -1122,7 +1122,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            OktoCashOnlineResponse = ((OktoCashOnlineResponseStruct)(__msg.Read("OktoCashOnlineResponse", typeof(OktoCashOnlineResponseStruct), ((StreamingFormat)(0)))));
+            OktoCashOnlineResponse = ((OktoCashOnlineResponseStruct)(__msg.Read("OktoCashOnlineResponse", typeof(OktoCashOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -1141,7 +1141,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            OktoCashOnlineResponse = ((OktoCashOnlineResponseStruct)(__msg.Read("OktoCashOnlineResponse", typeof(OktoCashOnlineResponseStruct), ((StreamingFormat)(0)))));
+            OktoCashOnlineResponse = ((OktoCashOnlineResponseStruct)(__msg.Read("OktoCashOnlineResponse", typeof(OktoCashOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
         
@@ -1158,7 +1158,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            NewParam = ((ParknetOnlineResponseStruct)(__msg.Read("NewParam", typeof(ParknetOnlineResponseStruct), ((StreamingFormat)(0)))));
+            NewParam = ((ParknetOnlineResponseStruct)(__msg.Read("NewParam", typeof(ParknetOnlineResponseStruct), StreamingFormat.Default)));
             __msg.Clear();
         }
 
@@ -1173,7 +1173,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            ValidateCash2CodeResponse = ((OktoQr)(__msg.Read("ValidateCash2CodeResponse", typeof(OktoQr), ((StreamingFormat)(0)))));
+            ValidateCash2CodeResponse = ((OktoQr)(__msg.Read("ValidateCash2CodeResponse", typeof(OktoQr), StreamingFormat.Default)));
             __msg.Clear();
         }
     }

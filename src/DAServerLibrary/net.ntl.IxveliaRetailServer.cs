@@ -74,19 +74,19 @@ namespace DAServerLibrary
 		/// calls in ReadComplex and WriteComplex. Keep the attribute and those calls consistent
 		/// when a property is changed.
 		/// </summary>
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String StoreGroupName { get { return __StoreGroupName; } set { __StoreGroupName = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String TerminalType { get { return __TerminalType; } set { __TerminalType = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String StoreAddress1 { get { return __StoreAddress1; } set { __StoreAddress1 = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String StoreAddress2 { get { return __StoreAddress2; } set { __StoreAddress2 = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String StoreTelephone1 { get { return __StoreTelephone1; } set { __StoreTelephone1 = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String StoreTelephone2 { get { return __StoreTelephone2; } set { __StoreTelephone2 = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String StoreCity { get { return __StoreCity; } set { __StoreCity = value; } }
 		public override void ReadComplex(RemObjects.SDK.Serializer aSerializer)
 		{
@@ -115,11 +115,11 @@ namespace DAServerLibrary
 				Activated = aSerializer.ReadBoolean(@"Activated");
 				ActivationCode = aSerializer.ReadUtf8String(@"ActivationCode");
 				AdminUser = aSerializer.ReadInt32(@"AdminUser");
-				Attributes = ((Object[])(aSerializer.Read(@"Attributes", typeof(Object[]), (RemObjects.SDK.StreamingFormat)4)));
+				Attributes = ((Object[])(aSerializer.Read(@"Attributes", typeof(Object[]), RemObjects.SDK.StreamingFormat.Native)));
 				FirstName = aSerializer.ReadUtf8String(@"FirstName");
 				LastName = aSerializer.ReadUtf8String(@"LastName");
 				LoginMessage = aSerializer.ReadUtf8String(@"LoginMessage");
-				Privileges = ((String[])(aSerializer.Read(@"Privileges", typeof(String[]), (RemObjects.SDK.StreamingFormat)3)));
+				Privileges = ((String[])(aSerializer.Read(@"Privileges", typeof(String[]), RemObjects.SDK.StreamingFormat.Utf8String)));
 				SerialNumber = aSerializer.ReadUtf8String(@"SerialNumber");
 				SessionID = aSerializer.ReadUtf8String(@"SessionID");
 				// The store fields fall between SessionID and StoreId only because of alphabetical
@@ -134,7 +134,7 @@ namespace DAServerLibrary
 				StoreTelephone1 = aSerializer.ReadAnsiString(@"StoreTelephone1");
 				StoreTelephone2 = aSerializer.ReadAnsiString(@"StoreTelephone2");
 				TerminalType = aSerializer.ReadAnsiString(@"TerminalType");
-				UserData = ((RemObjects.SDK.Types.Binary)(aSerializer.Read(@"UserData", typeof(RemObjects.SDK.Types.Binary), (RemObjects.SDK.StreamingFormat)0)));
+				UserData = ((RemObjects.SDK.Types.Binary)(aSerializer.Read(@"UserData", typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Default)));
 				UserID = aSerializer.ReadUtf8String(@"UserID");
 				UserLevel = aSerializer.ReadAnsiString(@"UserLevel");
 				UserName = aSerializer.ReadUtf8String(@"UserName");
@@ -167,11 +167,11 @@ namespace DAServerLibrary
 				aSerializer.WriteBoolean(@"Activated", Activated);
 				aSerializer.WriteUtf8String(@"ActivationCode", ActivationCode);
 				aSerializer.WriteInt32(@"AdminUser", AdminUser);
-				aSerializer.Write(@"Attributes", Attributes, typeof(Object[]), (RemObjects.SDK.StreamingFormat)4);
+				aSerializer.Write(@"Attributes", Attributes, typeof(Object[]), RemObjects.SDK.StreamingFormat.Native);
 				aSerializer.WriteUtf8String(@"FirstName", FirstName);
 				aSerializer.WriteUtf8String(@"LastName", LastName);
 				aSerializer.WriteUtf8String(@"LoginMessage", LoginMessage);
-				aSerializer.Write(@"Privileges", Privileges, typeof(String[]), (RemObjects.SDK.StreamingFormat)3);
+				aSerializer.Write(@"Privileges", Privileges, typeof(String[]), RemObjects.SDK.StreamingFormat.Utf8String);
 				aSerializer.WriteUtf8String(@"SerialNumber", SerialNumber);
 				aSerializer.WriteUtf8String(@"SessionID", SessionID);
 				aSerializer.WriteAnsiString(@"StoreAddress1", this.StoreAddress1);
@@ -183,7 +183,7 @@ namespace DAServerLibrary
 				aSerializer.WriteAnsiString(@"StoreTelephone1", this.StoreTelephone1);
 				aSerializer.WriteAnsiString(@"StoreTelephone2", this.StoreTelephone2);
 				aSerializer.WriteAnsiString(@"TerminalType", this.TerminalType);
-				aSerializer.Write(@"UserData", UserData, typeof(RemObjects.SDK.Types.Binary), (RemObjects.SDK.StreamingFormat)0);
+				aSerializer.Write(@"UserData", UserData, typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Default);
 				aSerializer.WriteUtf8String(@"UserID", UserID);
 				aSerializer.WriteAnsiString(@"UserLevel", UserLevel);
 				aSerializer.WriteUtf8String(@"UserName", UserName);
@@ -232,11 +232,11 @@ namespace DAServerLibrary
 		private String __ACSResponse;
 		private TopupResult __aTopupResult;
 
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String ACSStation { get { return __ACSStation; } set { __ACSStation = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String ACSBranch { get { return __ACSBranch; } set { __ACSBranch = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String ACSResponse { get { return __ACSResponse; } set { __ACSResponse = value; } }
 		public virtual TopupResult aTopupResult { get { return __aTopupResult; } set { __aTopupResult = value; } }
 		/// <summary>
@@ -251,7 +251,7 @@ namespace DAServerLibrary
 				this.ACSResponse = aSerializer.ReadAnsiString(@"ACSResponse");
 				// The nested TopupResult is read through the generic Read with its type. Its own
 				// ReadComplex then consumes its fields in the middle of this record.
-				this.aTopupResult = ((TopupResult)(aSerializer.Read(@"aTopupResult", typeof(TopupResult), (RemObjects.SDK.StreamingFormat)0)));
+				this.aTopupResult = ((TopupResult)(aSerializer.Read(@"aTopupResult", typeof(TopupResult), RemObjects.SDK.StreamingFormat.Default)));
 			}
 			else {
 				// Case-insensitive sorting puts ACSBranch, ACSResponse and ACSStation before
@@ -260,7 +260,7 @@ namespace DAServerLibrary
 				this.ACSBranch = aSerializer.ReadAnsiString(@"ACSBranch");
 				this.ACSResponse = aSerializer.ReadAnsiString(@"ACSResponse");
 				this.ACSStation = aSerializer.ReadAnsiString(@"ACSStation");
-				this.aTopupResult = ((TopupResult)(aSerializer.Read(@"aTopupResult", typeof(TopupResult), (RemObjects.SDK.StreamingFormat)0)));
+				this.aTopupResult = ((TopupResult)(aSerializer.Read(@"aTopupResult", typeof(TopupResult), RemObjects.SDK.StreamingFormat.Default)));
 			}
 		}
 		
@@ -274,13 +274,13 @@ namespace DAServerLibrary
 				aSerializer.WriteAnsiString(@"ACSStation", this.ACSStation);
 				aSerializer.WriteAnsiString(@"ACSBranch", this.ACSBranch);
 				aSerializer.WriteAnsiString(@"ACSResponse", this.ACSResponse);
-				aSerializer.Write(@"aTopupResult", this.aTopupResult, typeof(TopupResult), (RemObjects.SDK.StreamingFormat)0);
+				aSerializer.Write(@"aTopupResult", this.aTopupResult, typeof(TopupResult), RemObjects.SDK.StreamingFormat.Default);
 			}
 			else {
 				aSerializer.WriteAnsiString(@"ACSBranch", this.ACSBranch);
 				aSerializer.WriteAnsiString(@"ACSResponse", this.ACSResponse);
 				aSerializer.WriteAnsiString(@"ACSStation", this.ACSStation);
-				aSerializer.Write(@"aTopupResult", this.aTopupResult, typeof(TopupResult), (RemObjects.SDK.StreamingFormat)0);
+				aSerializer.Write(@"aTopupResult", this.aTopupResult, typeof(TopupResult), RemObjects.SDK.StreamingFormat.Default);
 			}
 		}
 		
@@ -342,11 +342,11 @@ namespace DAServerLibrary
 				Activated = aSerializer.ReadBoolean(@"Activated");
 				ActivationCode = aSerializer.ReadUtf8String(@"ActivationCode");
 				AdminUser = aSerializer.ReadInt32(@"AdminUser");
-				Attributes = ((Object[])(aSerializer.Read(@"Attributes", typeof(Object[]), (RemObjects.SDK.StreamingFormat)4)));
+				Attributes = ((Object[])(aSerializer.Read(@"Attributes", typeof(Object[]), RemObjects.SDK.StreamingFormat.Native)));
 				FirstName = aSerializer.ReadUtf8String(@"FirstName");
 				LastName = aSerializer.ReadUtf8String(@"LastName");
 				LoginMessage = aSerializer.ReadUtf8String(@"LoginMessage");
-				Privileges = ((String[])(aSerializer.Read(@"Privileges", typeof(String[]), (RemObjects.SDK.StreamingFormat)3)));
+				Privileges = ((String[])(aSerializer.Read(@"Privileges", typeof(String[]), RemObjects.SDK.StreamingFormat.Utf8String)));
 				SerialNumber = aSerializer.ReadUtf8String(@"SerialNumber");
 				SessionID = aSerializer.ReadUtf8String(@"SessionID");
 				StoreAddress1 = aSerializer.ReadAnsiString(@"StoreAddress1");
@@ -361,7 +361,7 @@ namespace DAServerLibrary
 				// the end as in the strict branch, so the two branches place it differently.
 				TerminalId = aSerializer.ReadGuid(@"TerminalId");
 				TerminalType = aSerializer.ReadAnsiString(@"TerminalType");
-				UserData = ((RemObjects.SDK.Types.Binary)(aSerializer.Read(@"UserData", typeof(RemObjects.SDK.Types.Binary), (RemObjects.SDK.StreamingFormat)0)));
+				UserData = ((RemObjects.SDK.Types.Binary)(aSerializer.Read(@"UserData", typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Default)));
 				UserID = aSerializer.ReadUtf8String(@"UserID");
 				UserLevel = aSerializer.ReadAnsiString(@"UserLevel");
 				UserName = aSerializer.ReadUtf8String(@"UserName");
@@ -382,11 +382,11 @@ namespace DAServerLibrary
 				aSerializer.WriteBoolean(@"Activated", Activated);
 				aSerializer.WriteUtf8String(@"ActivationCode", ActivationCode);
 				aSerializer.WriteInt32(@"AdminUser", AdminUser);
-				aSerializer.Write(@"Attributes", Attributes, typeof(Object[]), (RemObjects.SDK.StreamingFormat)4);
+				aSerializer.Write(@"Attributes", Attributes, typeof(Object[]), RemObjects.SDK.StreamingFormat.Native);
 				aSerializer.WriteUtf8String(@"FirstName", FirstName);
 				aSerializer.WriteUtf8String(@"LastName", LastName);
 				aSerializer.WriteUtf8String(@"LoginMessage", LoginMessage);
-				aSerializer.Write(@"Privileges", Privileges, typeof(String[]), (RemObjects.SDK.StreamingFormat)3);
+				aSerializer.Write(@"Privileges", Privileges, typeof(String[]), RemObjects.SDK.StreamingFormat.Utf8String);
 				aSerializer.WriteUtf8String(@"SerialNumber", SerialNumber);
 				aSerializer.WriteUtf8String(@"SessionID", SessionID);
 				aSerializer.WriteAnsiString(@"StoreAddress1", this.StoreAddress1);
@@ -401,7 +401,7 @@ namespace DAServerLibrary
 				// break name-sorted peers.
 				aSerializer.WriteGuid(@"TerminalId", this.TerminalId);
 				aSerializer.WriteAnsiString(@"TerminalType", this.TerminalType);
-				aSerializer.Write(@"UserData", UserData, typeof(RemObjects.SDK.Types.Binary), (RemObjects.SDK.StreamingFormat)0);
+				aSerializer.Write(@"UserData", UserData, typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Default);
 				aSerializer.WriteUtf8String(@"UserID", UserID);
 				aSerializer.WriteAnsiString(@"UserLevel", UserLevel);
 				aSerializer.WriteUtf8String(@"UserName", UserName);
@@ -453,9 +453,9 @@ namespace DAServerLibrary
 
 		public virtual int Count { get { return __Count; } set { __Count = value; } }
 		public virtual double Value { get { return __Value; } set { __Value = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String User { get { return __User; } set { __User = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String UserFullName { get { return __UserFullName; } set { __UserFullName = value; } }
 		/// <summary>
 		/// Strict order follows declaration order (Count, Value, User, UserFullName). Name-sorted
@@ -542,12 +542,12 @@ namespace DAServerLibrary
 
 		public virtual int Count { get { return __Count; } set { __Count = value; } }
 		public virtual double Value { get { return __Value; } set { __Value = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String User { get { return __User; } set { __User = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String UserFullName { get { return __UserFullName; } set { __UserFullName = value; } }
 		public virtual int dayTotal { get { return __dayTotal; } set { __dayTotal = value; } }
-		[RemObjects.SDK.StreamAsAttribute((RemObjects.SDK.StreamingFormat)2)]
+		[RemObjects.SDK.StreamAsAttribute(RemObjects.SDK.StreamingFormat.AnsiString)]
 		public virtual String TrnDate { get { return __TrnDate; } set { __TrnDate = value; } }
 		/// <summary>
 		/// In strict order the first four fields match DailySupervisorReportLine, and dayTotal and
@@ -671,13 +671,13 @@ namespace DAServerLibrary
 				// grouped.
 				ActivationDate = aSerializer.ReadDateTime(@"ActivationDate");
 				AdminUser = aSerializer.ReadInt32(@"AdminUser");
-				Attributes = ((Object[])(aSerializer.Read(@"Attributes", typeof(Object[]), (RemObjects.SDK.StreamingFormat)4)));
+				Attributes = ((Object[])(aSerializer.Read(@"Attributes", typeof(Object[]), RemObjects.SDK.StreamingFormat.Native)));
 				EndContractDate = aSerializer.ReadDateTime(@"EndContractDate");
 				FirstName = aSerializer.ReadUtf8String(@"FirstName");
 				GracePeriod = aSerializer.ReadInt32(@"GracePeriod");
 				LastName = aSerializer.ReadUtf8String(@"LastName");
 				LoginMessage = aSerializer.ReadUtf8String(@"LoginMessage");
-				Privileges = ((String[])(aSerializer.Read(@"Privileges", typeof(String[]), (RemObjects.SDK.StreamingFormat)3)));
+				Privileges = ((String[])(aSerializer.Read(@"Privileges", typeof(String[]), RemObjects.SDK.StreamingFormat.Utf8String)));
 				SerialNumber = aSerializer.ReadUtf8String(@"SerialNumber");
 				SessionID = aSerializer.ReadUtf8String(@"SessionID");
 				StartContractDate = aSerializer.ReadDateTime(@"StartContractDate");
@@ -691,7 +691,7 @@ namespace DAServerLibrary
 				StoreTelephone2 = aSerializer.ReadAnsiString(@"StoreTelephone2");
 				TerminalId = aSerializer.ReadGuid(@"TerminalId");
 				TerminalType = aSerializer.ReadAnsiString(@"TerminalType");
-				UserData = ((RemObjects.SDK.Types.Binary)(aSerializer.Read(@"UserData", typeof(RemObjects.SDK.Types.Binary), (RemObjects.SDK.StreamingFormat)0)));
+				UserData = ((RemObjects.SDK.Types.Binary)(aSerializer.Read(@"UserData", typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Default)));
 				UserID = aSerializer.ReadUtf8String(@"UserID");
 				UserLevel = aSerializer.ReadAnsiString(@"UserLevel");
 				UserName = aSerializer.ReadUtf8String(@"UserName");
@@ -716,13 +716,13 @@ namespace DAServerLibrary
 				aSerializer.WriteUtf8String(@"ActivationCode", ActivationCode);
 				aSerializer.WriteDateTime(@"ActivationDate", ActivationDate);
 				aSerializer.WriteInt32(@"AdminUser", AdminUser);
-				aSerializer.Write(@"Attributes", Attributes, typeof(Object[]), (RemObjects.SDK.StreamingFormat)4);
+				aSerializer.Write(@"Attributes", Attributes, typeof(Object[]), RemObjects.SDK.StreamingFormat.Native);
 				aSerializer.WriteDateTime(@"EndContractDate", EndContractDate);
 				aSerializer.WriteUtf8String(@"FirstName", FirstName);
 				aSerializer.WriteInt32(@"GracePeriod", GracePeriod);
 				aSerializer.WriteUtf8String(@"LastName", LastName);
 				aSerializer.WriteUtf8String(@"LoginMessage", LoginMessage);
-				aSerializer.Write(@"Privileges", Privileges, typeof(String[]), (RemObjects.SDK.StreamingFormat)3);
+				aSerializer.Write(@"Privileges", Privileges, typeof(String[]), RemObjects.SDK.StreamingFormat.Utf8String);
 				aSerializer.WriteUtf8String(@"SerialNumber", SerialNumber);
 				aSerializer.WriteUtf8String(@"SessionID", SessionID);
 				aSerializer.WriteDateTime(@"StartContractDate", StartContractDate);
@@ -736,7 +736,7 @@ namespace DAServerLibrary
 				aSerializer.WriteAnsiString(@"StoreTelephone2", this.StoreTelephone2);
 				aSerializer.WriteGuid(@"TerminalId", this.TerminalId);
 				aSerializer.WriteAnsiString(@"TerminalType", this.TerminalType);
-				aSerializer.Write(@"UserData", UserData, typeof(RemObjects.SDK.Types.Binary), (RemObjects.SDK.StreamingFormat)0);
+				aSerializer.Write(@"UserData", UserData, typeof(RemObjects.SDK.Types.Binary), RemObjects.SDK.StreamingFormat.Default);
 				aSerializer.WriteUtf8String(@"UserID", UserID);
 				aSerializer.WriteAnsiString(@"UserLevel", UserLevel);
 				aSerializer.WriteUtf8String(@"UserName", UserName);

@@ -310,7 +310,7 @@ namespace DAServerLibrary
 			aSerializer.WriteUtf8String("ActivationCode", ActivationCode);
 			aSerializer.WriteDateTime("ActivationDate", ActivationDate);
 			aSerializer.WriteInt32("AdminUser", AdminUser);
-			aSerializer.Write("Attributes", (Object)(Object[])Attributes, typeof(Object[]), StreamingFormat.Variant);
+			aSerializer.Write("Attributes", Attributes, typeof(Object[]), StreamingFormat.Variant);
 			aSerializer.WriteBoolean("Billing_Enabled", Billing_Enabled);
 			aSerializer.WriteDateTime("EndContractDate", EndContractDate);
 			aSerializer.WriteUtf8String("FirstName", FirstName);
@@ -318,7 +318,7 @@ namespace DAServerLibrary
 			aSerializer.WriteInt32("IsSupervisor", IsSupervisor);
 			aSerializer.WriteUtf8String("LastName", LastName);
 			aSerializer.WriteUtf8String("LoginMessage", LoginMessage);
-			aSerializer.Write("Privileges", (Object)(String[])Privileges, typeof(String[]), StreamingFormat.UTF8String);
+			aSerializer.Write("Privileges", Privileges, typeof(String[]), StreamingFormat.UTF8String);
 			aSerializer.WriteUtf8String("SerialNumber", SerialNumber);
 			aSerializer.WriteUtf8String("SessionID", SessionID);
 			aSerializer.WriteDateTime("StartContractDate", StartContractDate);
@@ -334,7 +334,7 @@ namespace DAServerLibrary
 			aSerializer.WriteAnsiString("StoreTelephone2", StoreTelephone2);
 			aSerializer.WriteGuid("TerminalId", TerminalId);
 			aSerializer.WriteAnsiString("TerminalType", TerminalType);
-			aSerializer.Write("UserData", (Object)UserData, typeof(Binary), StreamingFormat.Default);
+			aSerializer.Write("UserData", UserData, typeof(Binary), StreamingFormat.Default);
 			aSerializer.WriteUtf8String("UserID", UserID);
 			aSerializer.WriteAnsiString("UserLevel", UserLevel);
 			aSerializer.WriteUtf8String("UserName", UserName);

@@ -771,7 +771,7 @@ namespace DAServerLibrary
       // AtticaEnabled is written at its alphabetical place between AdminUser and Attributes, not
       // at the end as in strict mode.
       aSerializer.WriteBoolean("AtticaEnabled", this.AtticaEnabled);
-      aSerializer.Write("Attributes", (object)(object[])base.Attributes, typeof(object[]), StreamingFormat.Native);
+      aSerializer.Write("Attributes", base.Attributes, typeof(object[]), StreamingFormat.Native);
       aSerializer.WriteBoolean("Billing_Enabled", base.Billing_Enabled);
       aSerializer.WriteDateTime("EndContractDate", base.EndContractDate);
       aSerializer.WriteUtf8String("FirstName", base.FirstName);
@@ -779,7 +779,7 @@ namespace DAServerLibrary
       aSerializer.WriteInt32("IsSupervisor", base.IsSupervisor);
       aSerializer.WriteUtf8String("LastName", base.LastName);
       aSerializer.WriteUtf8String("LoginMessage", base.LoginMessage);
-      aSerializer.Write("Privileges", (object)base.Privileges, typeof(string[]), StreamingFormat.UTF8String);
+      aSerializer.Write("Privileges", base.Privileges, typeof(string[]), StreamingFormat.UTF8String);
       aSerializer.WriteUtf8String("SerialNumber", base.SerialNumber);
       aSerializer.WriteUtf8String("SessionID", base.SessionID);
       aSerializer.WriteDateTime("StartContractDate", base.StartContractDate);
@@ -795,7 +795,7 @@ namespace DAServerLibrary
       aSerializer.WriteAnsiString("StoreTelephone2", base.StoreTelephone2);
       aSerializer.WriteGuid("TerminalId", base.TerminalId);
       aSerializer.WriteAnsiString("TerminalType", base.TerminalType);
-      aSerializer.Write("UserData", (object)base.UserData, typeof(RemObjects.SDK.Types.Binary), StreamingFormat.Default);
+      aSerializer.Write("UserData", base.UserData, typeof(RemObjects.SDK.Types.Binary), StreamingFormat.Default);
       aSerializer.WriteUtf8String("UserID", base.UserID);
       aSerializer.WriteAnsiString("UserLevel", base.UserLevel);
       aSerializer.WriteUtf8String("UserName", base.UserName);

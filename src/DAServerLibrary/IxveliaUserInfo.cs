@@ -207,7 +207,7 @@ namespace DAServerLibrary
         aSerializer.WriteBoolean("Activated", this.Activated);
         aSerializer.WriteUtf8String("ActivationCode", this.ActivationCode);
         aSerializer.WriteInt32("AdminUser", this.AdminUser);
-        aSerializer.Write("Attributes", ((object[])(this.Attributes)), typeof(object[]), RemObjects.SDK.StreamingFormat.Native);
+        aSerializer.Write("Attributes", this.Attributes, typeof(object[]), RemObjects.SDK.StreamingFormat.Native);
         aSerializer.WriteUtf8String("FirstName", this.FirstName);
         aSerializer.WriteUtf8String("LastName", this.LastName);
         aSerializer.WriteUtf8String("LoginMessage", this.LoginMessage);

@@ -143,7 +143,7 @@ namespace DAServerLibrary
 				aSerializer.WriteDateTime("ActivationDate", this.ActivationDate);
 				aSerializer.WriteInt32("AdminUser", this.AdminUser);
 				aSerializer.WriteBoolean("AtticaEnabled", this.AtticaEnabled);
-				aSerializer.Write("Attributes", (object[])this.Attributes, typeof(object[]), StreamingFormat.Native);
+				aSerializer.Write("Attributes", this.Attributes, typeof(object[]), StreamingFormat.Native);
 				aSerializer.WriteBoolean("Billing_Enabled", this.Billing_Enabled);
 				aSerializer.WriteDateTime("EndContractDate", this.EndContractDate);
 				aSerializer.WriteUtf8String("FirstName", this.FirstName);

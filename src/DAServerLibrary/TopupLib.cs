@@ -56,7 +56,7 @@ namespace DAServerLibrary
         public virtual void TopupPurchase(int ProductId, out TopupResult TopupPurhaseResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchase");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchase");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             // Finalize message
@@ -71,7 +71,7 @@ namespace DAServerLibrary
         public virtual void TopupPurchaseEx1(int ProductId, string RequestNo, out TopupResultEx1 TopupPurchaseEx1Result) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchaseEx1");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchaseEx1");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("RequestNo", RequestNo);
@@ -87,7 +87,7 @@ namespace DAServerLibrary
         public virtual void TopupPurchaseEx1WA(int ProductId, string RequestNo, out TopupResultEx1 TopupPurchaseEx1Result) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchaseEx1WA");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchaseEx1WA");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("RequestNo", RequestNo);
@@ -103,7 +103,7 @@ namespace DAServerLibrary
         public virtual void TopupPurchaseEx2WA(int ProductId, string RequestNo, out TopupResultExWA TopupPurchaseExWAResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchaseEx2WA");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupPurchaseEx2WA");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("RequestNo", RequestNo);
@@ -119,7 +119,7 @@ namespace DAServerLibrary
         public virtual void DailyReport(System.DateTime Date, out string Title, out string ServiceProvider, out string Station, out string User, out string ReportDate, out string ReportTimeStamp, out DailyReportLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "DailyReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "DailyReport");
             // Write parameters to stream
             __msg.WriteDateTime("Date", Date);
             // Finalize message
@@ -140,7 +140,7 @@ namespace DAServerLibrary
         public virtual void DailyReportBilling(System.DateTime Date, out string Title, out string ServiceProvider, out string Station, out string User, out string ReportDate, out string ReportTimeStamp, out DailyReportLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "DailyReportBilling");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "DailyReportBilling");
             // Write parameters to stream
             __msg.WriteDateTime("Date", Date);
             // Finalize message
@@ -161,7 +161,7 @@ namespace DAServerLibrary
         public virtual void DailySupervisorReport(System.DateTime Date, out string Title, out string ServiceProvider, out string Station, out string User, out string ReportDate, out string ReportTimeStamp, out DailySupervisorReportLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "DailySupervisorReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "DailySupervisorReport");
             // Write parameters to stream
             __msg.WriteDateTime("Date", Date);
             // Finalize message
@@ -182,7 +182,7 @@ namespace DAServerLibrary
         public virtual void DailyDetailReport(System.DateTime aDate, out string Title, out string ServiceProvider, out string Station, out string User, out string ReportDate, out string ReportTimeStamp, out DailyReportDetailLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "DailyDetailReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "DailyDetailReport");
             // Write parameters to stream
             __msg.WriteDateTime("aDate", aDate);
             // Finalize message
@@ -203,7 +203,7 @@ namespace DAServerLibrary
         public virtual void DailyDetailReportBilling(System.DateTime aDate, out string Title, out string ServiceProvider, out string Station, out string User, out string ReportDate, out string ReportTimestamp, out DailyReportDetailLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "DailyDetailReportBilling");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "DailyDetailReportBilling");
             // Write parameters to stream
             __msg.WriteDateTime("aDate", aDate);
             // Finalize message
@@ -224,7 +224,7 @@ namespace DAServerLibrary
         public virtual void WeeklyReport(System.DateTime StartDate, bool CurrentWeek, out string Title, out string ServiceProvider, out string Station, out string User, out string FromDate, out string ToDate, out string ReportDateTimeStamp, out WeeklyReportLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "WeeklyReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "WeeklyReport");
             // Write parameters to stream
             __msg.WriteDateTime("StartDate", StartDate);
             __msg.WriteBoolean("CurrentWeek", CurrentWeek);
@@ -247,7 +247,7 @@ namespace DAServerLibrary
         public virtual void WeeklySupervisorReport(System.DateTime StartDate, bool CurrentWeek, out string Title, out string ServiceProvider, out string Station, out string User, out string FromDate, out string ToDate, out string ReportDateTimeStamp, out WeeklySupervisorReportLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "WeeklySupervisorReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "WeeklySupervisorReport");
             // Write parameters to stream
             __msg.WriteDateTime("StartDate", StartDate);
             __msg.WriteBoolean("CurrentWeek", CurrentWeek);
@@ -270,7 +270,7 @@ namespace DAServerLibrary
         public virtual void SettlementReport(System.DateTime StartDate, bool CurrentWeek, out string Title, out string ServiceProvider, out string Station, out string User, out string FromDate, out string ToDate, out string ReportDateTimeStamp, out double Total, out double Comission, out double Payable, out double Deposits, out double Dues, out double TotalPayable, out string Bank, out string Account, out string Code, out SettlementLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "SettlementReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "SettlementReport");
             // Write parameters to stream
             __msg.WriteDateTime("StartDate", StartDate);
             __msg.WriteBoolean("CurrentWeek", CurrentWeek);
@@ -302,7 +302,7 @@ namespace DAServerLibrary
         public virtual bool TopupTest() {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupTest");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupTest");
             // Finalize message
             __msg.FinalizeMessage();
             // Send message to server
@@ -316,7 +316,7 @@ namespace DAServerLibrary
         public virtual bool SetCurrentApplicationVersion(string ApplicationName, string Version, string VersionDate, string Comment) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "SetCurrentApplicationVersion");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "SetCurrentApplicationVersion");
             // Write parameters to stream
             __msg.WriteAnsiString("ApplicationName", ApplicationName);
             __msg.WriteAnsiString("Version", Version);
@@ -335,7 +335,7 @@ namespace DAServerLibrary
         public virtual void BillValidate(int BillerId, string Barcode, out string BillSupplyNumber, out string BillExpirationDate, out double BillTotal, out double BillScanFee, out double BillScanFeeTax, out double BillScanValue, out double BillScanSubTotal) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillValidate");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillValidate");
             // Write parameters to stream
             __msg.WriteInt32("BillerId", BillerId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -357,7 +357,7 @@ namespace DAServerLibrary
         public virtual void BillCollect(int BillerId, string Barcode, double Amount, out double amountCarriedField, out string TransactionDateField, out double paidTotalField, out double roundedTotalField, out double scanFeeField, out double scanFeeTaxField, out double scanRoundValueField, out double scanSubTotalField, out double scanValueField, out string stationUserCodeField, out string supplyNumberField, out string timeField, out int transactionIdField) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillCollect");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillCollect");
             // Write parameters to stream
             __msg.WriteInt32("BillerId", BillerId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -386,7 +386,7 @@ namespace DAServerLibrary
         public virtual void BillingSettlementReport(System.DateTime StartDate, bool CurrentWeek, out string Title, out string ServiceProvider, out string Station, out string User, out string FromDate, out string ToDate, out string ReportDateTimeStamp, out double Total, out double Comission, out double Payable, out double Deposits, out double Dues, out double TotalPayable, out string Bank, out string Account, out string Code, out SettlementLine[] Lines) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillingSettlementReport");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillingSettlementReport");
             // Write parameters to stream
             __msg.WriteDateTime("StartDate", StartDate);
             __msg.WriteBoolean("CurrentWeek", CurrentWeek);
@@ -418,7 +418,7 @@ namespace DAServerLibrary
         public virtual void BillValidateEx(int BillerId, string Barcode, out string BillSupplyNumber, out string BillExpirationDate, out double BillTotal, out double BillScanFee, out double BillScanFeeTax, out double BillScanValue, out double BillScanSubTotal) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillValidateEx");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillValidateEx");
             // Write parameters to stream
             __msg.WriteInt32("BillerId", BillerId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -440,7 +440,7 @@ namespace DAServerLibrary
         public virtual void BillValidateEx1(int BillerId, string Barcode, string Barcode2, string PaymentCode, double Amount, string ExpirationDate, out string BillSupplyNumber, out string BillExpirationDate, out double BillTotal, out double BillScanFee, out double BillScanFeeTax, out double BillScanValue, out double BillScanSubTotal) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillValidateEx1");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillValidateEx1");
             // Write parameters to stream
             __msg.WriteInt32("BillerId", BillerId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -466,7 +466,7 @@ namespace DAServerLibrary
         public virtual void BillValidateEx3(int OperatorId, int BillerId, string Barcode, string Barcode2, string PaymentCode, double Amount, string ExpirationDate, out int BillErrorCode, out string BillErrorMessage, out double BillTotal, out double BillScanFee, out double BillScanFeeTax, out double BillScanValue, out double BillScanSubTotal, out string BillSupplyNumber, out string BillExpirationDate) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillValidateEx3");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillValidateEx3");
             // Write parameters to stream
             __msg.WriteInt32("OperatorId", OperatorId);
             __msg.WriteInt32("BillerId", BillerId);
@@ -495,7 +495,7 @@ namespace DAServerLibrary
         public virtual void BillCollectEx(int BillerId, string Barcode, double Amount, out double amountCarriedField, out string TransactionDateField, out double paidTotalField, out double roundedTotalField, out double scanFeeField, out double scanFeeTaxField, out double scanRoundValueField, out double scanSubTotalField, out double scanValueField, out string stationUserCodeField, out string supplyNumberField, out string timeField, out int transactionIdField) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx");
             // Write parameters to stream
             __msg.WriteInt32("BillerId", BillerId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -524,7 +524,7 @@ namespace DAServerLibrary
         public virtual void BillCollectEx1(int BillerId, string Barcode, string Barcode2, string PaymentCode, string ExpirationDate, string Name, string Telephone, double Amount, out double amountCarriedField, out string TransactionDateField, out double paidTotalField, out double roundedTotalField, out double scanFeeField, out double scanFeeTaxField, out double scanRoundValueField, out double scanSubTotalField, out double scanValueField, out string stationUserCodeField, out string supplyNumberField, out string timeField, out int transactionIdField) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx1");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx1");
             // Write parameters to stream
             __msg.WriteInt32("BillerId", BillerId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -558,7 +558,7 @@ namespace DAServerLibrary
         public virtual void BillCollectEx4(int billerId, string barcode, string barcode2, string paymentCode, string expirationDate, string name, string telephone, string pname, string pphone, double scanValue, out double amountCarriedField, out string TransactionDateField, out string TransactionTimeField, out double paidTotalField, out double roundedTotalField, out double scanFeeField, out double scanFeeTaxField, out double scanRoundValueField, out double scanSubTotalField, out double scanValueField, out string stationUserCodeField, out string supplyNumberField, out string transactionIdField) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx4");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx4");
             // Write parameters to stream
             __msg.WriteInt32("billerId", billerId);
             __msg.WriteAnsiString("barcode", barcode);
@@ -594,7 +594,7 @@ namespace DAServerLibrary
         public virtual void BillCollectEx5(int operatorId, int billerId, string barcode, string barcode2, string paymentCode, string expirationDate, string name, string telephone, string pname, string pphone, double scanValue, out double amountCarriedField, out string TransactionDateField, out string TransactionTimeField, out double paidTotalField, out double roundedTotalField, out double scanFeeField, out double scanFeeTaxField, out double scanRoundValueField, out double scanSubTotalField, out double scanValueField, out string stationUserCodeField, out string supplyNumberField, out string transactionIdField) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx5");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "BillCollectEx5");
             // Write parameters to stream
             __msg.WriteInt32("operatorId", operatorId);
             __msg.WriteInt32("billerId", billerId);
@@ -631,7 +631,7 @@ namespace DAServerLibrary
         public virtual void ACSNewShipment(string ShipmentType, out ACSTopupResult ACSResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ACSNewShipment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ACSNewShipment");
             // Write parameters to stream
             __msg.WriteAnsiString("ShipmentType", ShipmentType);
             // Finalize message
@@ -646,7 +646,7 @@ namespace DAServerLibrary
         public virtual void ACSGetShipment(string ShipmentStatus, string fromDate, string toDate, out ACSTopupResult ACSResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ACSGetShipment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ACSGetShipment");
             // Write parameters to stream
             __msg.WriteAnsiString("ShipmentStatus", ShipmentStatus);
             __msg.WriteAnsiString("fromDate", fromDate);
@@ -663,7 +663,7 @@ namespace DAServerLibrary
         public virtual void ACSActivateShipment(int ProductId, string POD, out ACSTopupResult ACSResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ACSActivateShipment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ACSActivateShipment");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("POD", POD);
@@ -679,7 +679,7 @@ namespace DAServerLibrary
         public virtual void ACSActivateShipmentEx(int ProductId, string POD, out ACSTopupResultEx1 ACSResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ACSActivateShipmentEx");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ACSActivateShipmentEx");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("POD", POD);
@@ -695,7 +695,7 @@ namespace DAServerLibrary
         public virtual void ACSCancelShipment(string POD, out ACSTopupResult ACSResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ACSCancelShipment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ACSCancelShipment");
             // Write parameters to stream
             __msg.WriteAnsiString("POD", POD);
             // Finalize message
@@ -710,7 +710,7 @@ namespace DAServerLibrary
         public virtual void ACSDestroyShipment(string POD, out ACSTopupResult ACSResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ACSDestroyShipment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ACSDestroyShipment");
             // Write parameters to stream
             __msg.WriteAnsiString("POD", POD);
             // Finalize message
@@ -725,7 +725,7 @@ namespace DAServerLibrary
         public virtual void TopupIsSupervisor(out int IsSupervisor) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupIsSupervisor");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupIsSupervisor");
             // Finalize message
             __msg.FinalizeMessage();
             // Send message to server
@@ -738,7 +738,7 @@ namespace DAServerLibrary
         public virtual void InsertCallbackEvent(string Message, out int ErrorCode, out string ErrorMessage) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "InsertCallbackEvent");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "InsertCallbackEvent");
             // Write parameters to stream
             __msg.WriteAnsiString("Message", Message);
             // Finalize message
@@ -754,7 +754,7 @@ namespace DAServerLibrary
         public virtual void InsertCardForCheck(string CardSerial, out int ErrorCode, out string ErrorMessage) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "InsertCardForCheck");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "InsertCardForCheck");
             // Write parameters to stream
             __msg.WriteAnsiString("CardSerial", CardSerial);
             // Finalize message
@@ -770,7 +770,7 @@ namespace DAServerLibrary
         public virtual void TopupReversal(int ProductId, string RequestNo, System.DateTime ReversalDate, out int ErrorCode, out string ErrorMessage) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "TopupReversal");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "TopupReversal");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("RequestNo", RequestNo);
@@ -788,7 +788,7 @@ namespace DAServerLibrary
         public virtual void VivaGetFees(string VivaMerchantId, string Amount, out VivaOnlineGetFeesResponseStruct VivaGetFeesResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "VivaGetFees");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "VivaGetFees");
             // Write parameters to stream
             __msg.WriteAnsiString("VivaMerchantId", VivaMerchantId);
             __msg.WriteAnsiString("Amount", Amount);
@@ -804,7 +804,7 @@ namespace DAServerLibrary
         public virtual void VivaQuery(string OrderCode, out VivaOnlineResponseStruct VivaResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "VivaQuery");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "VivaQuery");
             // Write parameters to stream
             __msg.WriteAnsiString("OrderCode", OrderCode);
             // Finalize message
@@ -819,7 +819,7 @@ namespace DAServerLibrary
         public virtual void VivaPayment(string VivaProductId, string MerchantId, string OrderCode, double Amount, string RequestNo, out VivaOnlineResponseStruct VivaResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "VivaPayment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "VivaPayment");
             // Write parameters to stream
             __msg.WriteAnsiString("VivaProductId", VivaProductId);
             __msg.WriteAnsiString("MerchantId", MerchantId);
@@ -838,7 +838,7 @@ namespace DAServerLibrary
         public virtual void PaysafeDirect(int ProductId, string Barcode, double FaceValue, string RequestNo, out TopupResultEx1 PaysafeDirectResult) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "PaysafeDirect");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "PaysafeDirect");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("Barcode", Barcode);
@@ -856,7 +856,7 @@ namespace DAServerLibrary
         public virtual void ConfirmPromoPrint(int TrnId, out int ErrorCode, out string ErrorMessage) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ConfirmPromoPrint");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ConfirmPromoPrint");
             // Write parameters to stream
             __msg.WriteInt32("TrnId", TrnId);
             // Finalize message
@@ -872,7 +872,7 @@ namespace DAServerLibrary
         public virtual void ParkPalQuery(int ParkpalProductId, string pZone, string PlateNo, int Minutes, string RequestNo, out ParkPalOnlineResponseStruct ParkPalResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ParkPalQuery");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ParkPalQuery");
             // Write parameters to stream
             __msg.WriteInt32("ParkpalProductId", ParkpalProductId);
             __msg.WriteAnsiString("pZone", pZone);
@@ -891,7 +891,7 @@ namespace DAServerLibrary
         public virtual void ParkPalPayment(int TransactionId, int ParkpalProductId, string pZone, string PlateNo, int Minutes, string RequestNo, out ParkPalOnlineResponseStruct ParkPalResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ParkPalPayment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ParkPalPayment");
             // Write parameters to stream
             __msg.WriteInt32("TransactionId", TransactionId);
             __msg.WriteInt32("ParkpalProductId", ParkpalProductId);
@@ -911,7 +911,7 @@ namespace DAServerLibrary
         public virtual void FunangaPricepoints(int FunangaProductId, string Paycode, string RequestNo, out FunangaOnlineResponseStruct FunangaResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "FunangaPricepoints");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "FunangaPricepoints");
             // Write parameters to stream
             __msg.WriteInt32("FunangaProductId", FunangaProductId);
             __msg.WriteAnsiString("Paycode", Paycode);
@@ -928,7 +928,7 @@ namespace DAServerLibrary
         public virtual void FunangaPayment(int FunangaProductId, string TransactionId, string Paycode, string RequestNo, out FunangaOnlineResponseStruct FunangaResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "FunangaPayment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "FunangaPayment");
             // Write parameters to stream
             __msg.WriteInt32("FunangaProductId", FunangaProductId);
             __msg.WriteAnsiString("TransactionId", TransactionId);
@@ -946,7 +946,7 @@ namespace DAServerLibrary
         public virtual void FunangaAbort(string Paycode, string TransactionId, string RequestNo, out FunangaOnlineResponseStruct FunangaResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "FunangaAbort");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "FunangaAbort");
             // Write parameters to stream
             __msg.WriteAnsiString("Paycode", Paycode);
             __msg.WriteAnsiString("TransactionId", TransactionId);
@@ -963,7 +963,7 @@ namespace DAServerLibrary
         public virtual void Ticket365Status(int ProductId, string bookingcode, string RequestNo, out Ticket365OnlineResponseStruct Ticket365Response) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "Ticket365Status");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "Ticket365Status");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("bookingcode", bookingcode);
@@ -980,7 +980,7 @@ namespace DAServerLibrary
         public virtual void Ticket365Pay(int ProductId, string transaction_id, string bookingcode, string RequestNo, out Ticket365OnlineResponseStruct Ticket365Response) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "Ticket365Pay");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "Ticket365Pay");
             // Write parameters to stream
             __msg.WriteInt32("ProductId", ProductId);
             __msg.WriteAnsiString("transaction_id", transaction_id);
@@ -998,7 +998,7 @@ namespace DAServerLibrary
         public virtual void PaysafePrepare(int productId, string barcode, double faceValue, string reqNo, out TopupResultEx1 PaysafePrepareResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "PaysafePrepare");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "PaysafePrepare");
             // Write parameters to stream
             __msg.WriteInt32("productId", productId);
             __msg.WriteAnsiString("barcode", barcode);
@@ -1016,7 +1016,7 @@ namespace DAServerLibrary
         public virtual void PaysafeConfirm(int productId, string transId, string barcode, double faceValue, string reqNo, out TopupResultEx1 PaysafeConfirmResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "PaysafeConfirm");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "PaysafeConfirm");
             // Write parameters to stream
             __msg.WriteInt32("productId", productId);
             __msg.WriteAnsiString("transId", transId);
@@ -1035,7 +1035,7 @@ namespace DAServerLibrary
         public virtual void Cash2Code(string paymentCode, string amount, string merchantId, string trefcode, string reqId, string fname, string lname, string idexp, string idtype, string idnumber, out Cash2CodeOnlineResponseStruct Cash2CodeResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "Cash2Code");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "Cash2Code");
             // Write parameters to stream
             __msg.WriteAnsiString("paymentCode", paymentCode);
             __msg.WriteAnsiString("amount", amount);
@@ -1059,7 +1059,7 @@ namespace DAServerLibrary
         public virtual void Cash2CodeEx1(string paymentCode, string amount, string merchantId, string trefcode, string reqId, string fname, string lname, string idexp, string idtype, string idnumber, out Cash2CodeOnlineResponseStruct Cash2CodeResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "Cash2CodeEx1");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "Cash2CodeEx1");
             // Write parameters to stream
             __msg.WriteAnsiString("paymentCode", paymentCode);
             __msg.WriteAnsiString("amount", amount);
@@ -1083,7 +1083,7 @@ namespace DAServerLibrary
         public virtual void ParkAgrinio(string zoneid, string plateNo, string hours, string reqNo, out ParkAgrinioResponseStruct ParkAgrinioResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ParkAgrinio");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ParkAgrinio");
             // Write parameters to stream
             __msg.WriteAnsiString("zoneid", zoneid);
             __msg.WriteAnsiString("plateNo", plateNo);
@@ -1101,7 +1101,7 @@ namespace DAServerLibrary
         public virtual void OktoPolling(string cashierId, out OktoCashOnlineResponseStruct OktoCashOnlineResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "OktoPolling");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "OktoPolling");
             // Write parameters to stream
             __msg.WriteAnsiString("cashierId", cashierId);
             // Finalize message
@@ -1116,7 +1116,7 @@ namespace DAServerLibrary
         public virtual void oktoPollingP2M(out OktoCashOnlineResponseStruct OktoCashOnlineResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "oktoPollingP2M");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "oktoPollingP2M");
             // Finalize message
             __msg.FinalizeMessage();
             // Send message to server
@@ -1129,7 +1129,7 @@ namespace DAServerLibrary
         public virtual void OktoFinalisePayment(int oktoProdId, string amount, string payRecId, bool actionType, string reqNo, out OktoCashOnlineResponseStruct OktoCashOnlineResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "OktoFinalisePayment");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "OktoFinalisePayment");
             // Write parameters to stream
             __msg.WriteInt32("oktoProdId", oktoProdId);
             __msg.WriteAnsiString("amount", amount);
@@ -1148,7 +1148,7 @@ namespace DAServerLibrary
         public virtual void ParkNetTicket(string plate, string period, string reqNo, out ParknetOnlineResponseStruct NewParam) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ParkNetTicket");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ParkNetTicket");
             // Write parameters to stream
             __msg.WriteAnsiString("plate", plate);
             __msg.WriteAnsiString("period", period);
@@ -1165,7 +1165,7 @@ namespace DAServerLibrary
         public virtual void ValidateCash2Code(string code, out OktoQr ValidateCash2CodeResponse) {
             // Write the call header
             IMessage __msg = __GetMessage();
-            __msg.InitializeRequestMessage(((IChannel)(__ClientChannel)), "DAServerLibrary", __GetActiveInterfaceName(), "ValidateCash2Code");
+            __msg.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "ValidateCash2Code");
             // Write parameters to stream
             __msg.WriteAnsiString("code", code);
             // Finalize message

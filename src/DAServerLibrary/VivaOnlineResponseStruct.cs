@@ -3,7 +3,6 @@ namespace DAServerLibrary;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
 
-#nullable disable
 /// <summary>
 /// The activator lets the remoting layer create an empty instance before ReadComplex fills it in.
 /// </summary>

@@ -2,7 +2,6 @@ namespace DAServerLibrary;
 
 using RemObjects.SDK;
 
-#nullable disable
 /// <summary>
 /// The remoting layer calls this to create instances of the record.
 /// </summary>
@@ -12,5 +11,5 @@ public class VivaOnlineResponseStruct_Activator : TypeActivator
   /// <summary>
   /// It returns a new, empty record, which ReadComplex then fills in.
   /// </summary>
-  public override object CreateInstance() => (object) new VivaOnlineResponseStruct();
+  public override object CreateInstance() => new VivaOnlineResponseStruct();
 }

@@ -272,7 +272,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			// The out argument is filled only after the reply comes back. If Dispatch throws,
 			// UserInfo is never set.
 			UserInfo = (IxveliaUserInfo)__localMessage.Read("UserInfo", typeof(IxveliaUserInfo), StreamingFormat.Default);
@@ -294,7 +294,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("ActivationCode", ActivationCode);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			__localMessage.Clear();
 			return __localResult;
 		}
@@ -314,7 +314,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			TerminalActivationData = (TerminalActivationInfo)__localMessage.Read("TerminalActivationData", typeof(TerminalActivationInfo), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -338,7 +338,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber5", SerialNumber5);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			TerminalActivationData = (TerminalActivationInfo)__localMessage.Read("TerminalActivationData", typeof(TerminalActivationInfo), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -357,7 +357,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -372,7 +372,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx1)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx1), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -387,7 +387,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx2)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx2), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -402,7 +402,7 @@ namespace DAServerLibrary
 			__localMessage.WriteUtf8String("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx3)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx3), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -419,7 +419,7 @@ namespace DAServerLibrary
 			__localMessage.WriteAnsiString("SerialNumber", SerialNumber);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx4)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx4), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -443,7 +443,7 @@ namespace DAServerLibrary
 			__localMessage.WriteAnsiString("SerialNumber5", SerialNumber5);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			// The reply is read as IxveliaUserInfoEx4, the same type that LoginUserEx4 returns.
 			// The only difference between the two methods is the five serial numbers.
 			UserInfo = (IxveliaUserInfoEx4)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx4), StreamingFormat.Default);
@@ -464,7 +464,7 @@ namespace DAServerLibrary
 			__localMessage.WriteAnsiString("SerialNumber5", SerialNumber5);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx5)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx5), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -483,7 +483,7 @@ namespace DAServerLibrary
 			__localMessage.WriteAnsiString("SerialNumber5", SerialNumber5);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			UserInfo = (IxveliaUserInfoEx6)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx6), StreamingFormat.Default);
 			__localMessage.Clear();
 			return __localResult;
@@ -502,7 +502,7 @@ namespace DAServerLibrary
 			__localMessage.WriteAnsiString("SerialNumber5", SerialNumber5);
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			bool __localResult = this.__Message.ReadBoolean("Result");
+			bool __localResult = __localMessage.ReadBoolean("Result");
 			// IxveliaUserInfoEx7 is the only type here that carries the two loyalty flags. Its
 			// ReadComplex fills them together with all the inherited fields.
 			UserInfo = (IxveliaUserInfoEx7)__localMessage.Read("UserInfo", typeof(IxveliaUserInfoEx7), StreamingFormat.Default);
@@ -519,7 +519,7 @@ namespace DAServerLibrary
 			__localMessage.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "Get_EndPoint");
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			string __localResult = this.__Message.ReadAnsiString("Result");
+			string __localResult = __localMessage.ReadAnsiString("Result");
 			__localMessage.Clear();
 			return __localResult;
 		}
@@ -534,7 +534,7 @@ namespace DAServerLibrary
 			__localMessage.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "rPing");
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			string __localResult = this.__Message.ReadAnsiString("Result");
+			string __localResult = __localMessage.ReadAnsiString("Result");
 			__localMessage.Clear();
 			return __localResult;
 		}
@@ -758,7 +758,7 @@ namespace DAServerLibrary
 			__localMessage.InitializeRequestMessage(__ClientChannel, "DAServerLibrary", __GetActiveInterfaceName(), "GetSessionsCount");
 			__localMessage.FinalizeMessage();
 			__ClientChannel.Dispatch(__localMessage);
-			int __localResult = this.__Message.ReadInt32("Result");
+			int __localResult = __localMessage.ReadInt32("Result");
 			__localMessage.Clear();
 			return __localResult;
 		}

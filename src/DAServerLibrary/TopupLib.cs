@@ -308,7 +308,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            bool __result = __Message.ReadBoolean("Result");
+            bool __result = __msg.ReadBoolean("Result");
             __msg.Clear();
             return __result;
         }
@@ -327,7 +327,7 @@ namespace DAServerLibrary
             // Send message to server
             __ClientChannel.Dispatch(__msg);
             // Read the result
-            bool __result = __Message.ReadBoolean("Result");
+            bool __result = __msg.ReadBoolean("Result");
             __msg.Clear();
             return __result;
         }

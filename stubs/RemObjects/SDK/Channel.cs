@@ -186,7 +186,7 @@ namespace RemObjects.SDK
             return this.fOverrideInterfaceName ?? this.__GetInterfaceName();
         }
 
-        /// <summary>The proxy's own message: the generated code reads results from __Message too.</summary>
+        /// <summary>The proxy's own message, which each call writes, sends and reads its reply from.</summary>
         protected IMessage __GetMessage()
         {
             return this.__Message;

@@ -1531,18 +1531,18 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string trnDate, logo, footer, user, printDate, storeDescr;
+                string trnDate, title, serviceProvider, station, printDate, user;
                 int count = 0;
                 DailyReportLine[] itemlist;
 
                 if (IsLoggedIn)
                 {
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.DailyReport(aDate, out logo, out footer, out user, out storeDescr, out trnDate, out printDate, out itemlist);
+                    remoteTopupService.DailyReport(aDate, out title, out serviceProvider, out station, out user, out trnDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΑ : " + trnDate);
                     print.AppendLine(" ");
 
@@ -1592,18 +1592,18 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string trnDate, logo, footer, user, printDate, storeDescr;
+                string trnDate, title, serviceProvider, station, printDate, user;
                 int count = 0;
                 DailyReportLine[] itemlist;
 
                 if (IsLoggedIn)
                 {
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.DailyReportBilling(aDate, out logo, out footer, out user, out storeDescr, out trnDate, out printDate, out itemlist);
+                    remoteTopupService.DailyReportBilling(aDate, out title, out serviceProvider, out station, out user, out trnDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΑ : " + trnDate);
                     print.AppendLine(" ");
 
@@ -1661,18 +1661,18 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string trnDate, logo, footer, user, printDate, storeDescr;
+                string trnDate, title, serviceProvider, station, printDate, user;
                 int count = 0;
                 DailySupervisorReportLine[] itemlist;
 
                 if (IsLoggedIn)
                 {
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.DailySupervisorReport(aDate, out logo, out footer, out user, out storeDescr, out trnDate, out printDate, out itemlist);
+                    remoteTopupService.DailySupervisorReport(aDate, out title, out serviceProvider, out station, out user, out trnDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΑ : " + trnDate);
                     print.AppendLine(" ");
 
@@ -1722,18 +1722,18 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string trnDate, logo, footer, user, printDate, storeDescr;
+                string trnDate, title, serviceProvider, station, printDate, user;
                 int count = 0;
                 DailyReportDetailLine[] itemlist;
 
                 if (IsLoggedIn)
                 {
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.DailyDetailReport(aDate, out logo, out footer, out user, out storeDescr, out trnDate, out printDate, out itemlist);
+                    remoteTopupService.DailyDetailReport(aDate, out title, out serviceProvider, out station, out user, out trnDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΑ : " + trnDate);
                     print.AppendLine(" ");
 
@@ -1779,17 +1779,17 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string trnDate, logo, footer, user, printDate, storeDescr;
+                string trnDate, title, serviceProvider, station, printDate, user;
                 DailyReportDetailLine[] itemlist;
 
                 if (IsLoggedIn)
                 {
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.DailyDetailReportBilling(aDate, out logo, out footer, out user, out storeDescr, out trnDate, out printDate, out itemlist);
+                    remoteTopupService.DailyDetailReportBilling(aDate, out title, out serviceProvider, out station, out user, out trnDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΑ : " + trnDate);
                     print.AppendLine(" ");
 
@@ -1843,16 +1843,16 @@ namespace DorraTo
             {
                 if (IsLoggedIn)
                 {
-                    string logo, footer, user, startDate, endDate, storeDescr, printDate;
+                    string title, serviceProvider, station, startDate, endDate, user, printDate;
 
                     WeeklyReportLine[] itemlist;
 
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.WeeklyReport(Date, CurrentWeek, out logo, out footer, out user, out storeDescr, out startDate, out endDate, out printDate, out itemlist);
+                    remoteTopupService.WeeklyReport(Date, CurrentWeek, out title, out serviceProvider, out station, out user, out startDate, out endDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΕΣ: ");
                     print.AppendLine(startDate + "-" + endDate);
                     print.AppendLine(" ");
@@ -1904,16 +1904,16 @@ namespace DorraTo
             {
                 if (IsLoggedIn)
                 {
-                    string logo, footer, user, startDate, endDate, storeDescr, printDate;
+                    string title, serviceProvider, station, startDate, endDate, user, printDate;
 
                     WeeklySupervisorReportLine[] itemlist;
 
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.WeeklySupervisorReport(Date, CurrentWeek, out logo, out footer, out user, out storeDescr, out startDate, out endDate, out printDate, out itemlist);
+                    remoteTopupService.WeeklySupervisorReport(Date, CurrentWeek, out title, out serviceProvider, out station, out user, out startDate, out endDate, out printDate, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΕΣ: ");
                     print.AppendLine(startDate + "-" + endDate);
                     print.AppendLine(" ");
@@ -1978,9 +1978,9 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string logo, footer, user, startDate, endDate, storeDescr, printDate;
-                double paidTotal, Commission, CommissionTax, Deposits, PreviousDebt, DepositAmount;
-                string payrecId, StorePaysafeAminaCode, PayId;
+                string title, serviceProvider, station, startDate, endDate, user, printDate;
+                double paidTotal, Commission, Payable, Deposits, PreviousDebt, DepositAmount;
+                string bank, account, depositorCode;
                 int i = 0;
                 int count = 0;
                 double bonusTotal = 0;
@@ -1989,11 +1989,11 @@ namespace DorraTo
                 {
                     SettlementLine[] itemlist;
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.SettlementReport(Date, CurrentWeek, out logo, out footer, out user, out storeDescr, out startDate, out endDate, out printDate, out paidTotal, out Commission, out CommissionTax, out Deposits, out PreviousDebt, out DepositAmount, out payrecId, out StorePaysafeAminaCode, out PayId, out itemlist);
+                    remoteTopupService.SettlementReport(Date, CurrentWeek, out title, out serviceProvider, out station, out user, out startDate, out endDate, out printDate, out paidTotal, out Commission, out Payable, out Deposits, out PreviousDebt, out DepositAmount, out bank, out account, out depositorCode, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΕΣ: ");
                     print.AppendLine(startDate + "-" + endDate);
 
@@ -2046,28 +2046,28 @@ namespace DorraTo
                     print.AppendLine("+ΠΡΟΗΓ. ΟΦΕΙΛΕΣ:".PadRight(16) + PreviousDebt.ToString("C2").PadLeft(12));
                     print.AppendLine("+ΠΟΣΟ ΚΑΤΑΘΕΣΗΣ:".PadRight(16) + DepositAmount.ToString("C2").PadLeft(12));
 
-                    if (payrecId == null)
+                    if (bank == null)
                     {
                         print.AppendLine(" ΤΡΑΠΕΖΑ:".PadRight(16));
                     }
                     else
                     {
-                        print.AppendLine(" ΤΡΑΠΕΖΑ:".PadRight(16) + payrecId.PadLeft(12));
+                        print.AppendLine(" ΤΡΑΠΕΖΑ:".PadRight(16) + bank.PadLeft(12));
                     }
 
                     print.AppendLine(" ΑΡΙΘΜΟΣ ΛΟΓ/ΣΜΟΥ ΙΒΑΝ:");
-                    if (StorePaysafeAminaCode != null)
+                    if (account != null)
                     {
-                        print.AppendLine(" " + StorePaysafeAminaCode);
+                        print.AppendLine(" " + account);
                     }
 
-                    if (PayId == null)
+                    if (depositorCode == null)
                     {
                         print.AppendLine(" ΚΩΔ.ΚΑΤΑΘΕΤΗ:");
                     }
                     else
                     {
-                        print.AppendLine(" ΚΩΔ.ΚΑΤΑΘΕΤΗ:" + " " + PayId.PadLeft(9));
+                        print.AppendLine(" ΚΩΔ.ΚΑΤΑΘΕΤΗ:" + " " + depositorCode.PadLeft(9));
                     }
 
                     print.AppendLine("");
@@ -2089,9 +2089,9 @@ namespace DorraTo
             string result = string.Empty;
             try
             {
-                string logo, footer, user, startDate, endDate, storeDescr, printDate;
-                double paidTotal, Commission, CommissionTax, Deposits, PreviousDebt, DepositAmount;
-                string payrecId, StorePaysafeAminaCode, PayId;
+                string title, serviceProvider, station, startDate, endDate, user, printDate;
+                double paidTotal, Commission, Payable, Deposits, PreviousDebt, DepositAmount;
+                string bank, account, depositorCode;
                 int i = 0;
                 int count = 0;
                 double bonusTotal = 0;
@@ -2100,11 +2100,11 @@ namespace DorraTo
                 {
                     SettlementLine[] itemlist;
                     ITopupService remoteTopupService = CoTopupService.Create(binMessage, ClientChannel);
-                    remoteTopupService.BillingSettlementReport(Date, CurrentWeek, out logo, out footer, out user, out storeDescr, out startDate, out endDate, out printDate, out paidTotal, out Commission, out CommissionTax, out Deposits, out PreviousDebt, out DepositAmount, out payrecId, out StorePaysafeAminaCode, out PayId, out itemlist);
+                    remoteTopupService.BillingSettlementReport(Date, CurrentWeek, out title, out serviceProvider, out station, out user, out startDate, out endDate, out printDate, out paidTotal, out Commission, out Payable, out Deposits, out PreviousDebt, out DepositAmount, out bank, out account, out depositorCode, out itemlist);
                     StringBuilder print = new StringBuilder();
-                    print.AppendLine(logo);
-                    print.AppendLine(footer);
-                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + user);
+                    print.AppendLine(title);
+                    print.AppendLine(serviceProvider);
+                    print.AppendLine("ΤΕΡΜΑΤΙΚΟ  : " + station);
                     print.AppendLine("ΗΜΕΡΟΜΗΝΙΕΣ: ");
                     print.AppendLine(startDate + "-" + endDate);
 
@@ -2166,28 +2166,28 @@ namespace DorraTo
                     print.AppendLine("+ΠΡΟΗΓ. ΟΦΕΙΛΕΣ:".PadRight(16) + PreviousDebt.ToString("C2").PadLeft(12));
                     print.AppendLine("+ΠΟΣΟ ΚΑΤΑΘΕΣΗΣ:".PadRight(16) + DepositAmount.ToString("C2").PadLeft(12));
 
-                    if (payrecId == null)
+                    if (bank == null)
                     {
                         print.AppendLine(" ΤΡΑΠΕΖΑ:".PadRight(16));
                     }
                     else
                     {
-                        print.AppendLine(" ΤΡΑΠΕΖΑ:".PadRight(16) + payrecId.PadLeft(12));
+                        print.AppendLine(" ΤΡΑΠΕΖΑ:".PadRight(16) + bank.PadLeft(12));
                     }
 
                     print.AppendLine(" ΑΡΙΘΜΟΣ ΛΟΓ/ΣΜΟΥ ΙΒΑΝ:");
-                    if (StorePaysafeAminaCode != null)
+                    if (account != null)
                     {
-                        print.AppendLine(" " + StorePaysafeAminaCode);
+                        print.AppendLine(" " + account);
                     }
 
-                    if (PayId == null)
+                    if (depositorCode == null)
                     {
                         print.AppendLine(" ΚΩΔ.ΚΑΤΑΘΕΤΗ:");
                     }
                     else
                     {
-                        print.AppendLine(" ΚΩΔ.ΚΑΤΑΘΕΤΗ:" + " " + PayId.PadLeft(9));
+                        print.AppendLine(" ΚΩΔ.ΚΑΤΑΘΕΤΗ:" + " " + depositorCode.PadLeft(9));
                     }
 
                     print.AppendLine("");
@@ -2209,39 +2209,39 @@ namespace DorraTo
             if (!IsLoggedIn)
                 return null;
 
-            DateTime serverTime = DateTime.Now;
-            DateTime utcServerTime = DateTime.MinValue;
+            DateTime localTime = DateTime.Now;
+            DateTime serverDateTime = DateTime.MinValue;
 
             IDataService remoteDataService = CoDataService.Create(binMessage, ClientChannel);
             remoteDataService.TerminalSyncSettings(
                 terminalId,
                 out bool syncEnabled,
                 out int syncInterval,
-                out DateTime syncStartDate,
-                out int syncDays,
-                out string syncFileName,
-                out string syncServerMapping,
-                out string syncServerUri,
-                out string syncUserName,
-                out string syncPassword,
-                out string syncDomain,
-                out string syncExtra,
-                out utcServerTime);
+                out DateTime syncStartTime,
+                out int syncBatch,
+                out string serviceUrl,
+                out string serviceCredentialsDomain,
+                out string serviceCredentialsUsername,
+                out string serviceCredentialsPassword,
+                out string ftpUrl,
+                out string ftpUser,
+                out string ftpPassword,
+                out serverDateTime);
 
-            TimeSpan serverOffsetInterval = serverTime - utcServerTime;
+            TimeSpan serverOffsetInterval = localTime - serverDateTime;
 
             return new IxveliaSyncSettings(
                 syncEnabled,
                 syncInterval,
-                syncStartDate,
-                syncDays,
-                syncFileName,
-                syncServerMapping,
-                syncServerUri,
-                syncUserName,
-                syncPassword,
-                syncDomain,
-                syncExtra,
+                syncStartTime,
+                syncBatch,
+                serviceUrl,
+                serviceCredentialsDomain,
+                serviceCredentialsUsername,
+                serviceCredentialsPassword,
+                ftpUrl,
+                ftpUser,
+                ftpPassword,
                 serverOffsetInterval);
         }
 
@@ -2251,12 +2251,12 @@ namespace DorraTo
                 return false;
 
             IDataService remoteDataService = CoDataService.Create(binMessage, ClientChannel);
-            remoteDataService.TerminalBillingEnabled(terminalId, out string billingEnabled);
+            remoteDataService.TerminalBillingEnabled(terminalId, out string billingProviders);
 
-            if (string.IsNullOrEmpty(billingEnabled))
+            if (string.IsNullOrEmpty(billingProviders))
                 return false;
 
-            var parts = billingEnabled.Split(new char[] { ',', ';' });
+            var parts = billingProviders.Split(new char[] { ',', ';' });
             if (Array.Exists(parts, part => part.Trim() == billerId.ToString()))
                 return true;
             if (orAllBillers)

@@ -88,35 +88,35 @@ namespace IxveliaRetail_Common
     /// <summary>Synchronisation settings of a terminal, as returned by the server.</summary>
     public class IxveliaSyncSettings
     {
-        public IxveliaSyncSettings(bool syncEnabled, int syncInterval, DateTime syncStartDate, int syncDays,
-            string syncFileName, string syncServerMapping, string syncServerUri, string syncUserName, string syncPassword,
-            string syncDomain, string syncExtra, TimeSpan serverOffsetInterval)
+        public IxveliaSyncSettings(bool syncEnabled, int syncInterval, DateTime syncStartTime, int syncBatch,
+            string serviceUrl, string serviceCredentialsDomain, string serviceCredentialsUsername,
+            string serviceCredentialsPassword, string ftpUrl, string ftpUser, string ftpPassword, TimeSpan serverOffsetInterval)
         {
             SyncEnabled = syncEnabled;
             SyncInterval = syncInterval;
-            SyncStartDate = syncStartDate;
-            SyncDays = syncDays;
-            SyncFileName = syncFileName;
-            SyncServerMapping = syncServerMapping;
-            SyncServerUri = syncServerUri;
-            SyncUserName = syncUserName;
-            SyncPassword = syncPassword;
-            SyncDomain = syncDomain;
-            SyncExtra = syncExtra;
+            SyncStartTime = syncStartTime;
+            SyncBatch = syncBatch;
+            ServiceUrl = serviceUrl;
+            ServiceCredentialsDomain = serviceCredentialsDomain;
+            ServiceCredentialsUsername = serviceCredentialsUsername;
+            ServiceCredentialsPassword = serviceCredentialsPassword;
+            FtpUrl = ftpUrl;
+            FtpUser = ftpUser;
+            FtpPassword = ftpPassword;
             ServerOffsetInterval = serverOffsetInterval;
         }
 
         public bool SyncEnabled { get; }
         public int SyncInterval { get; }
-        public DateTime SyncStartDate { get; }
-        public int SyncDays { get; }
-        public string SyncFileName { get; }
-        public string SyncServerMapping { get; }
-        public string SyncServerUri { get; }
-        public string SyncUserName { get; }
-        public string SyncPassword { get; }
-        public string SyncDomain { get; }
-        public string SyncExtra { get; }
+        public DateTime SyncStartTime { get; }
+        public int SyncBatch { get; }
+        public string ServiceUrl { get; }
+        public string ServiceCredentialsDomain { get; }
+        public string ServiceCredentialsUsername { get; }
+        public string ServiceCredentialsPassword { get; }
+        public string FtpUrl { get; }
+        public string FtpUser { get; }
+        public string FtpPassword { get; }
         public TimeSpan ServerOffsetInterval { get; }
     }
 }

@@ -101,9 +101,9 @@ namespace DorraTo.Tests
             Guid terminal = IxveliaRetailSettings.TerminalId;
 
             IxveliaSyncSettings sync = module.CallTerminal_GetSyncSettings(terminal);
-            Assert.Equal((true, 15, new DateTime(2026, 1, 1, 2, 0, 0), 7), (sync.SyncEnabled, sync.SyncInterval, sync.SyncStartDate, sync.SyncDays));
+            Assert.Equal((true, 15, new DateTime(2026, 1, 1, 2, 0, 0), 7), (sync.SyncEnabled, sync.SyncInterval, sync.SyncStartTime, sync.SyncBatch));
             Assert.Equal(new[] { "http://127.0.0.1:5039/sync", "RETAIL", "sync", "sync-pass", "ftp://127.0.0.1/retail", "ftp", "ftp-pass" },
-                new[] { sync.SyncFileName, sync.SyncServerMapping, sync.SyncServerUri, sync.SyncUserName, sync.SyncPassword, sync.SyncDomain, sync.SyncExtra });
+                new[] { sync.ServiceUrl, sync.ServiceCredentialsDomain, sync.ServiceCredentialsUsername, sync.ServiceCredentialsPassword, sync.FtpUrl, sync.FtpUser, sync.FtpPassword });
             Assert.InRange(sync.ServerOffsetInterval - TimeZoneInfo.Local.GetUtcOffset(DateTime.Now), TimeSpan.FromMinutes(-1), TimeSpan.FromMinutes(1));
 
             Assert.True(module.CallTerminal_GetBillingEnabled(terminal, 7, false));

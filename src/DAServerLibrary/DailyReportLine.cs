@@ -314,8 +314,7 @@ namespace DAServerLibrary
       else
       {
         // The sort is ordinal, so uppercase comes before lowercase. That puts TrnCount before
-        // Trndate, because 'C' sorts before 'd'. A case-insensitive sort would swap them and break
-        // the wire order.
+        // Trndate, because 'C' sorts before 'd'.
         Total = aSerializer.ReadDouble("Total");
         TrnCount = aSerializer.ReadInt32("TrnCount");
         Trndate = aSerializer.ReadAnsiString("Trndate");

@@ -683,7 +683,7 @@ public class VivaOnlineResponseStruct : ComplexType
       aSerializer.WriteAnsiString("ResellerSourceCode", this.ResellerSourceCode);
       aSerializer.WriteAnsiString("ResellerSourceName", this.ResellerSourceName);
       // Ordinal sorting places "RespondCode" after "ResellerSourceName" because "p" sorts after
-      // "l" at the fourth letter.
+      // "e" at the fourth letter.
       aSerializer.WriteInt32("RespondCode", this.RespondCode);
       aSerializer.WriteAnsiString("RespondDescription", this.RespondDescription);
       aSerializer.WriteDouble("RunningCredit", this.RunningCredit);

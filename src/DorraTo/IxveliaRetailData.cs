@@ -1154,7 +1154,7 @@ namespace DorraTo {
             
             /// <summary>
             /// Creates a row, fills it and adds it to the table. The values are assigned by
-            /// position, so their order must match the column order set in InitVars.
+            /// position, so their order must match the column order set in InitClass.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CashFlowRow AddCashFlowRow(System.Guid Id, System.Guid Sale_Id, System.Guid CashFlowReason_Id, System.DateTime TranDate, short TranSign, decimal Amount, string Notes, System.Guid CreatedBy, System.DateTime CreatedOn, System.Guid ModifiedBy, System.DateTime ModifiedOn) {

@@ -735,8 +735,7 @@ namespace DorraTo {
             }
             
             /// <summary>
-            /// Nullable free-text column. It is not the UserNotes or InternalNotes column, which
-            /// have only Is/Set null methods in this row.
+            /// Nullable free-text column. It is not the UserNotes or InternalNotes column.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Notes {
@@ -946,8 +945,7 @@ namespace DorraTo {
             }
             
             /// <summary>
-            /// The Customer_Id cell is tested through the column object; this row has no typed
-            /// getter for it.
+            /// The Customer_Id cell is tested through the column object.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomer_IdNull() {
@@ -955,8 +953,7 @@ namespace DorraTo {
             }
             
             /// <summary>
-            /// Writes DBNull into Customer_Id. This row has no typed way to store a non-null value
-            /// in that column.
+            /// Writes DBNull into Customer_Id.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomer_IdNull() {
